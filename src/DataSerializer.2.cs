@@ -1,0 +1,988 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ServerNet.Protocol.Tcp;
+
+public sealed partial class DataSerializer : TypeModel
+{
+    /// <summary>
+    /// Fills a C2G_USER_DATA_ACK from the current message, or from the current sub-message when
+    /// called nested, until the reader reports no more fields. The caller may pass null, and the
+    /// object is then created on demand. Repeated fields append to any lists the instance already
+    /// holds. Nested objects are merged into the ones already present, and a scalar seen twice
+    /// keeps its last value.
+    /// </summary>
+    private static C2G_USER_DATA_ACK Read(C2G_USER_DATA_ACK instance, ProtoReader source)
+    {
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+        // ends the loop. Field numbers are never 0 or negative, so every real field enters the
+        // switch.
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    ushort num1;
+                    // The object is created only when the first field arrives, so a null instance
+                    // stays null until data shows up. The same guard repeats in every case because
+                    // any field may come first.
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        // NoteObject registers the new object with the reader before any of its
+                        // fields are filled. Moving this below the field reads would register a
+                        // half-built object at a different point.
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    ushort num2 = (ushort) (num1 = source.ReadUInt16());
+                    instance.Result = num2;
+                    continue;
+                case 2:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // The current UserData, possibly null, is passed in so that a second field 2
+                    // in the stream merges into the same object rather than replacing it.
+                    SUserData instance1 = instance.UserData;
+                    // Every StartSubItem must be paired with the EndSubItem that follows its Read.
+                    // The token ties the two together, so that the outer loop resumes exactly
+                    // after the nested message.
+                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SUserData s_userData;
+                    s_userData = DataSerializer.Read(instance1, source);
+                    ProtoReader.EndSubItem(token1, source);
+                    SUserData userData = s_userData;
+                    instance.UserData = userData;
+                    continue;
+                case 3:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // The list is kept in two variables so that the code can tell afterwards
+                    // whether it created a new list or only appended to one the instance already
+                    // had.
+                    List<SDestinyTower> destinyTowerList1 = instance.DestinyTowerList;
+                    List<SDestinyTower> destinyTowerList2 = destinyTowerList1;
+                    if (destinyTowerList1 == null)
+                        destinyTowerList1 = new List<SDestinyTower>();
+                    // Elements of a repeated field arrive as separate entries sharing one field
+                    // number. The number is saved here so that the do-while loop can take all
+                    // consecutive entries in one pass.
+                    int field3 = source.FieldNumber;
+                    do
+                    {
+                        List<SDestinyTower> destinyTowerList3 = destinyTowerList1;
+                        // The element starts as default(SDestinyTower), so Read builds a fresh
+                        // object for each entry and no element shares state with another.
+                        SDestinyTower instance2 = default(SDestinyTower);
+                        SDestinyTower instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SDestinyTower s_destinyTower;
+                        s_destinyTower = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SDestinyTower destinyTower = s_destinyTower;
+                        destinyTowerList3.Add(destinyTower);
+                    }
+                    while(source.TryReadFieldHeader(field3));
+                    // The result is null when the instance already held the list, because elements
+                    // were appended to it in place and no assignment is needed. The property is
+                    // set only when the list was freshly created here. For example, starting from
+                    // a null DestinyTowerList and reading two entries, a new list of two is
+                    // assigned. Starting from an existing list of three, that list simply grows to
+                    // five.
+                    List<SDestinyTower> destinyTowerList4 = (object) destinyTowerList2 == (object) destinyTowerList1 ? null : destinyTowerList1;
+                    if (destinyTowerList4 == null)
+                        continue;
+                    instance.DestinyTowerList = destinyTowerList4;
+                    continue;
+                case 4:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3. An existing DungeonDataList is appended to in
+                    // place, and a new list is assigned only when the property was null.
+                    List<SClearDungoenData> dungeonDataList1 = instance.DungeonDataList;
+                    List<SClearDungoenData> dungeonDataList2 = dungeonDataList1;
+                    if (dungeonDataList1 == null)
+                        dungeonDataList1 = new List<SClearDungoenData>();
+                    int field4 = source.FieldNumber;
+                    do
+                    {
+                        List<SClearDungoenData> dungeonDataList3 = dungeonDataList1;
+                        SClearDungoenData instance2 = default(SClearDungoenData);
+                        SClearDungoenData instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SClearDungoenData clearDungoenData;
+                        clearDungoenData = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SClearDungoenData clearDungoenData1 = clearDungoenData;
+                        dungeonDataList3.Add(clearDungoenData1);
+                    }
+                    while(source.TryReadFieldHeader(field4));
+                    List<SClearDungoenData> dungeonDataList4 = (object) dungeonDataList2 == (object) dungeonDataList1 ? null : dungeonDataList1;
+                    if (dungeonDataList4 == null)
+                        continue;
+                    instance.DungeonDataList = dungeonDataList4;
+                    continue;
+                case 5:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for ItemCollectionList.
+                    List<SItemCollection> itemCollectionList1 = instance.ItemCollectionList;
+                    List<SItemCollection> itemCollectionList2 = itemCollectionList1;
+                    if (itemCollectionList1 == null)
+                        itemCollectionList1 = new List<SItemCollection>();
+                    int field5 = source.FieldNumber;
+                    do
+                    {
+                        List<SItemCollection> itemCollectionList3 = itemCollectionList1;
+                        SItemCollection instance2 = default(SItemCollection);
+                        SItemCollection instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SItemCollection sitemCollection;
+                        sitemCollection = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SItemCollection itemCollection = sitemCollection;
+                        itemCollectionList3.Add(itemCollection);
+                    }
+                    while(source.TryReadFieldHeader(field5));
+                    List<SItemCollection> itemCollectionList4 = (object) itemCollectionList2 == (object) itemCollectionList1 ? null : itemCollectionList1;
+                    if (itemCollectionList4 == null)
+                        continue;
+                    instance.ItemCollectionList = itemCollectionList4;
+                    continue;
+                case 6:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for SoldierCollectionList.
+                    List<SSoldierCollection> soldierCollectionList1 = instance.SoldierCollectionList;
+                    List<SSoldierCollection> soldierCollectionList2 = soldierCollectionList1;
+                    if (soldierCollectionList1 == null)
+                        soldierCollectionList1 = new List<SSoldierCollection>();
+                    int field6 = source.FieldNumber;
+                    do
+                    {
+                        List<SSoldierCollection> soldierCollectionList3 = soldierCollectionList1;
+                        SSoldierCollection instance2 = default(SSoldierCollection);
+                        SSoldierCollection instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SSoldierCollection ssoldierCollection;
+                        ssoldierCollection = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SSoldierCollection soldierCollection = ssoldierCollection;
+                        soldierCollectionList3.Add(soldierCollection);
+                    }
+                    while(source.TryReadFieldHeader(field6));
+                    List<SSoldierCollection> soldierCollectionList4 = (object) soldierCollectionList2 == (object) soldierCollectionList1 ? null : soldierCollectionList1;
+                    if (soldierCollectionList4 == null)
+                        continue;
+                    instance.SoldierCollectionList = soldierCollectionList4;
+                    continue;
+                case 7:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for AchievementList.
+                    List<SAchievement> achievementList1 = instance.AchievementList;
+                    List<SAchievement> achievementList2 = achievementList1;
+                    if (achievementList1 == null)
+                        achievementList1 = new List<SAchievement>();
+                    int field7 = source.FieldNumber;
+                    do
+                    {
+                        List<SAchievement> achievementList3 = achievementList1;
+                        SAchievement instance2 = default(SAchievement);
+                        SAchievement instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SAchievement sachievement;
+                        sachievement = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SAchievement achievement = sachievement;
+                        achievementList3.Add(achievement);
+                    }
+                    while(source.TryReadFieldHeader(field7));
+                    List<SAchievement> achievementList4 = (object) achievementList2 == (object) achievementList1 ? null : achievementList1;
+                    if (achievementList4 == null)
+                        continue;
+                    instance.AchievementList = achievementList4;
+                    continue;
+                case 8:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // BclHelpers reads the DateTime in protobuf-net's own encoding for that type,
+                    // a nested message holding a scaled value, rather than a plain integer. The
+                    // sender must write it the same way.
+                    DateTime dateTime1 = BclHelpers.ReadDateTime(source);
+                    DateTime dateTime = dateTime1;
+                    instance.ServerTime = dateTime;
+                    continue;
+                case 9:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for RequestFriendList.
+                    List<SRequestFriend> requestFriendList1 = instance.RequestFriendList;
+                    List<SRequestFriend> requestFriendList2 = requestFriendList1;
+                    if (requestFriendList1 == null)
+                        requestFriendList1 = new List<SRequestFriend>();
+                    int field9 = source.FieldNumber;
+                    do
+                    {
+                        List<SRequestFriend> requestFriendList3 = requestFriendList1;
+                        SRequestFriend instance2 = default(SRequestFriend);
+                        SRequestFriend instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SRequestFriend srequestFriend;
+                        srequestFriend = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SRequestFriend requestFriend = srequestFriend;
+                        requestFriendList3.Add(requestFriend);
+                    }
+                    while(source.TryReadFieldHeader(field9));
+                    List<SRequestFriend> requestFriendList4 = (object) requestFriendList2 == (object) requestFriendList1 ? null : requestFriendList1;
+                    if (requestFriendList4 == null)
+                        continue;
+                    instance.RequestFriendList = requestFriendList4;
+                    continue;
+                case 10:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for AcceptFriendList.
+                    List<SAcceptFriend> acceptFriendList1 = instance.AcceptFriendList;
+                    List<SAcceptFriend> acceptFriendList2 = acceptFriendList1;
+                    if (acceptFriendList1 == null)
+                        acceptFriendList1 = new List<SAcceptFriend>();
+                    int field10 = source.FieldNumber;
+                    do
+                    {
+                        List<SAcceptFriend> acceptFriendList3 = acceptFriendList1;
+                        SAcceptFriend instance2 = default(SAcceptFriend);
+                        SAcceptFriend instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SAcceptFriend sacceptFriend;
+                        sacceptFriend = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SAcceptFriend acceptFriend = sacceptFriend;
+                        acceptFriendList3.Add(acceptFriend);
+                    }
+                    while(source.TryReadFieldHeader(field10));
+                    List<SAcceptFriend> acceptFriendList4 = (object) acceptFriendList2 == (object) acceptFriendList1 ? null : acceptFriendList1;
+                    if (acceptFriendList4 == null)
+                        continue;
+                    instance.AcceptFriendList = acceptFriendList4;
+                    continue;
+                case 11:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // The existing SiegeDefenceData is passed in so that repeated occurrences of
+                    // field 11 merge into one object. The result is written back because Read may
+                    // create the object when the property was null.
+                    SiegeDefence arenaDefence1 = instance.SiegeDefenceData;
+                    SubItemToken token3 = ProtoReader.StartSubItem(source);
+                    SiegeDefence arenaDefence2;
+                    arenaDefence2 = DataSerializer.Read(arenaDefence1, source);
+                    ProtoReader.EndSubItem(token3, source);
+                    SiegeDefence arenaDefence = arenaDefence2;
+                    instance.SiegeDefenceData = arenaDefence;
+                    continue;
+                case 12:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for ArenaDefenceData.
+                    ArenaDefence arenaDefence1_1 = instance.ArenaDefenceData;
+                    SubItemToken token4 = ProtoReader.StartSubItem(source);
+                    ArenaDefence arenaDefence1_2;
+                    arenaDefence1_2 = DataSerializer.Read(arenaDefence1_1, source);
+                    ProtoReader.EndSubItem(token4, source);
+                    ArenaDefence arenaDefence1_3 = arenaDefence1_2;
+                    instance.ArenaDefenceData = arenaDefence1_3;
+                    continue;
+                case 13:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for MailBoxDataList.
+                    List<SMailBox> mailBoxDataList1 = instance.MailBoxDataList;
+                    List<SMailBox> mailBoxDataList2 = mailBoxDataList1;
+                    if (mailBoxDataList1 == null)
+                        mailBoxDataList1 = new List<SMailBox>();
+                    int field13 = source.FieldNumber;
+                    do
+                    {
+                        List<SMailBox> mailBoxDataList3 = mailBoxDataList1;
+                        SMailBox instance2 = default(SMailBox);
+                        SMailBox instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SMailBox smailBox;
+                        smailBox = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SMailBox mailBox = smailBox;
+                        mailBoxDataList3.Add(mailBox);
+                    }
+                    while(source.TryReadFieldHeader(field13));
+                    List<SMailBox> mailBoxDataList4 = (object) mailBoxDataList2 == (object) mailBoxDataList1 ? null : mailBoxDataList1;
+                    if (mailBoxDataList4 == null)
+                        continue;
+                    instance.MailBoxDataList = mailBoxDataList4;
+                    continue;
+                case 14:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for GlobalSkill.
+                    SGlobalSkill globalSkill1 = instance.GlobalSkill;
+                    SubItemToken token5 = ProtoReader.StartSubItem(source);
+                    SGlobalSkill globalSkill2;
+                    globalSkill2 = DataSerializer.Read(globalSkill1, source);
+                    ProtoReader.EndSubItem(token5, source);
+                    SGlobalSkill globalSkill3 = globalSkill2;
+                    instance.GlobalSkill = globalSkill3;
+                    continue;
+                case 15:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // This field holds a single SDailyDungeon, not a list, despite the property
+                    // name. It is merged like field 11.
+                    SDailyDungeon dailyDungeonList1 = instance.DailyDungeonList;
+                    SubItemToken token6 = ProtoReader.StartSubItem(source);
+                    SDailyDungeon dailyDungeonList2;
+                    dailyDungeonList2 = DataSerializer.Read(dailyDungeonList1, source);
+                    ProtoReader.EndSubItem(token6, source);
+                    SDailyDungeon dailyDungeonList3 = dailyDungeonList2;
+                    instance.DailyDungeonList = dailyDungeonList3;
+                    continue;
+                case 16:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for KeyDataList.
+                    List<SKeyData> keyDataList1 = instance.KeyDataList;
+                    List<SKeyData> keyDataList2 = keyDataList1;
+                    if (keyDataList1 == null)
+                        keyDataList1 = new List<SKeyData>();
+                    int field16 = source.FieldNumber;
+                    do
+                    {
+                        List<SKeyData> keyDataList3 = keyDataList1;
+                        SKeyData instance2 = default(SKeyData);
+                        SKeyData instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SKeyData skeyData;
+                        skeyData = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SKeyData skeyData1 = skeyData;
+                        keyDataList3.Add(skeyData1);
+                    }
+                    while(source.TryReadFieldHeader(field16));
+                    List<SKeyData> keyDataList4 = (object) keyDataList2 == (object) keyDataList1 ? null : keyDataList1;
+                    if (keyDataList4 == null)
+                        continue;
+                    instance.KeyDataList = keyDataList4;
+                    continue;
+                case 17:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // These counters are read as signed bytes, and a later occurrence of the field
+                    // overwrites an earlier one.
+                    sbyte num3 = source.ReadSByte();
+                    sbyte num4 = num3;
+                    instance.Siege_MatchCount = num4;
+                    continue;
+                case 18:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    sbyte num5 = source.ReadSByte();
+                    sbyte num6 = num5;
+                    instance.Arena_MatchCount = num6;
+                    continue;
+                case 19:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for ShopList, whose elements are SHonorShop.
+                    List<SHonorShop> shopList1 = instance.ShopList;
+                    List<SHonorShop> shopList2 = shopList1;
+                    if (shopList1 == null)
+                        shopList1 = new List<SHonorShop>();
+                    int field19 = source.FieldNumber;
+                    do
+                    {
+                        List<SHonorShop> shopList3 = shopList1;
+                        SHonorShop honorShop1 = default(SHonorShop);
+                        SHonorShop instance2 = honorShop1;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SHonorShop shonorShop;
+                        shonorShop = DataSerializer.Read(instance2, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SHonorShop shop = shonorShop;
+                        shopList3.Add(shop);
+                    }
+                    while(source.TryReadFieldHeader(field19));
+                    List<SHonorShop> shopList4 = (object) shopList2 == (object) shopList1 ? null : shopList1;
+                    if (shopList4 == null)
+                        continue;
+                    instance.ShopList = shopList4;
+                    continue;
+                case 20:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for RecommendFriendList.
+                    List<SRecommendFriend> recommendFriendList1 = instance.RecommendFriendList;
+                    List<SRecommendFriend> recommendFriendList2 = recommendFriendList1;
+                    if (recommendFriendList1 == null)
+                        recommendFriendList1 = new List<SRecommendFriend>();
+                    int field20 = source.FieldNumber;
+                    do
+                    {
+                        List<SRecommendFriend> recommendFriendList3 = recommendFriendList1;
+                        SRecommendFriend instance2 = default(SRecommendFriend);
+                        SRecommendFriend instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SRecommendFriend srecommendFriend;
+                        srecommendFriend = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SRecommendFriend recommendFriend = srecommendFriend;
+                        recommendFriendList3.Add(recommendFriend);
+                    }
+                    while(source.TryReadFieldHeader(field20));
+                    List<SRecommendFriend> recommendFriendList4 = (object) recommendFriendList2 == (object) recommendFriendList1 ? null : recommendFriendList1;
+                    if (recommendFriendList4 == null)
+                        continue;
+                    instance.RecommendFriendList = recommendFriendList4;
+                    continue;
+                case 21:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Plain int32 counters. For each, the last occurrence in the stream wins.
+                    int num7 = source.ReadInt32();
+                    int num8 = num7;
+                    instance.DeleteCount = num8;
+                    continue;
+                case 22:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    int num9 = source.ReadInt32();
+                    int num10 = num9;
+                    instance.Friend_Request_Count = num10;
+                    continue;
+                case 23:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    int num11 = source.ReadInt32();
+                    int num12 = num11;
+                    instance.Friend_Count = num12;
+                    continue;
+                case 24:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    sbyte num13 = source.ReadSByte();
+                    sbyte num14 = num13;
+                    instance.Arena_AtkCount = num14;
+                    continue;
+                case 25:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Read with the same BclHelpers DateTime encoding as field 8.
+                    DateTime dateTime2 = BclHelpers.ReadDateTime(source);
+                    DateTime dateTime3 = dateTime2;
+                    instance.Arena_AtkStartTime = dateTime3;
+                    continue;
+                case 26:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for SiegeAtkWeaponList.
+                    List<SSiegeAtkWeapon> siegeAtkWeaponList1 = instance.SiegeAtkWeaponList;
+                    List<SSiegeAtkWeapon> siegeAtkWeaponList2 = siegeAtkWeaponList1;
+                    if (siegeAtkWeaponList1 == null)
+                        siegeAtkWeaponList1 = new List<SSiegeAtkWeapon>();
+                    int field26 = source.FieldNumber;
+                    do
+                    {
+                        List<SSiegeAtkWeapon> siegeAtkWeaponList3 = siegeAtkWeaponList1;
+                        SSiegeAtkWeapon instance2 = default(SSiegeAtkWeapon);
+                        SSiegeAtkWeapon instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SSiegeAtkWeapon ssiegeAtkWeapon;
+                        ssiegeAtkWeapon = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SSiegeAtkWeapon siegeAtkWeapon = ssiegeAtkWeapon;
+                        siegeAtkWeaponList3.Add(siegeAtkWeapon);
+                    }
+                    while(source.TryReadFieldHeader(field26));
+                    List<SSiegeAtkWeapon> siegeAtkWeaponList4 = (object) siegeAtkWeaponList2 == (object) siegeAtkWeaponList1 ? null : siegeAtkWeaponList1;
+                    if (siegeAtkWeaponList4 == null)
+                        continue;
+                    instance.SiegeAtkWeaponList = siegeAtkWeaponList4;
+                    continue;
+                case 27:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for SiegeDefWeaponList.
+                    List<SSiegeDefWeapon> siegeDefWeaponList1 = instance.SiegeDefWeaponList;
+                    List<SSiegeDefWeapon> siegeDefWeaponList2 = siegeDefWeaponList1;
+                    if (siegeDefWeaponList1 == null)
+                        siegeDefWeaponList1 = new List<SSiegeDefWeapon>();
+                    int field27 = source.FieldNumber;
+                    do
+                    {
+                        List<SSiegeDefWeapon> siegeDefWeaponList3 = siegeDefWeaponList1;
+                        SSiegeDefWeapon instance2 = default(SSiegeDefWeapon);
+                        SSiegeDefWeapon instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SSiegeDefWeapon ssiegeDefWeapon;
+                        ssiegeDefWeapon = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SSiegeDefWeapon siegeDefWeapon = ssiegeDefWeapon;
+                        siegeDefWeaponList3.Add(siegeDefWeapon);
+                    }
+                    while(source.TryReadFieldHeader(field27));
+                    List<SSiegeDefWeapon> siegeDefWeaponList4 = (object) siegeDefWeaponList2 == (object) siegeDefWeaponList1 ? null : siegeDefWeaponList1;
+                    if (siegeDefWeaponList4 == null)
+                        continue;
+                    instance.SiegeDefWeaponList = siegeDefWeaponList4;
+                    continue;
+                case 28:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for StarData.
+                    SStar star = instance.StarData;
+                    SubItemToken token7 = ProtoReader.StartSubItem(source);
+                    SStar s_star;
+                    s_star = DataSerializer.Read(star, source);
+                    ProtoReader.EndSubItem(token7, source);
+                    SStar sstar = s_star;
+                    instance.StarData = sstar;
+                    continue;
+                case 29:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for StarConditionList.
+                    List<SStarCondition> starConditionList1 = instance.StarConditionList;
+                    List<SStarCondition> starConditionList2 = starConditionList1;
+                    if (starConditionList1 == null)
+                        starConditionList1 = new List<SStarCondition>();
+                    int field29 = source.FieldNumber;
+                    do
+                    {
+                        List<SStarCondition> starConditionList3 = starConditionList1;
+                        SStarCondition instance2 = default(SStarCondition);
+                        SStarCondition instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SStarCondition sstarCondition;
+                        sstarCondition = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SStarCondition starCondition = sstarCondition;
+                        starConditionList3.Add(starCondition);
+                    }
+                    while(source.TryReadFieldHeader(field29));
+                    List<SStarCondition> starConditionList4 = (object) starConditionList2 == (object) starConditionList1 ? null : starConditionList1;
+                    if (starConditionList4 == null)
+                        continue;
+                    instance.StarConditionList = starConditionList4;
+                    continue;
+                case 30:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Read with the same BclHelpers DateTime encoding as field 8.
+                    DateTime dateTime4 = BclHelpers.ReadDateTime(source);
+                    DateTime dateTime5 = dateTime4;
+                    instance.StarInitTime = dateTime5;
+                    continue;
+                case 31:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for SiegeSendData.
+                    SSiegeSend siegeSendData = instance.SiegeSendData;
+                    SubItemToken token8 = ProtoReader.StartSubItem(source);
+                    SSiegeSend ssiegeSend;
+                    ssiegeSend = DataSerializer.Read(siegeSendData, source);
+                    ProtoReader.EndSubItem(token8, source);
+                    SSiegeSend siegeSend = ssiegeSend;
+                    instance.SiegeSendData = siegeSend;
+                    continue;
+                case 32:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for PanterData.
+                    SPanterData spanterData1 = instance.PanterData;
+                    SubItemToken token9 = ProtoReader.StartSubItem(source);
+                    SPanterData spanterData2;
+                    spanterData2 = DataSerializer.Read(spanterData1, source);
+                    ProtoReader.EndSubItem(token9, source);
+                    SPanterData spanterData3 = spanterData2;
+                    instance.PanterData = spanterData3;
+                    continue;
+                case 33:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    int num15 = source.ReadInt32();
+                    int num16 = num15;
+                    instance.Siege_AtkCount = num16;
+                    continue;
+                case 34:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Read with the same BclHelpers DateTime encoding as field 8.
+                    DateTime dateTime6 = BclHelpers.ReadDateTime(source);
+                    DateTime dateTime7 = dateTime6;
+                    instance.MonthPaymentDay = dateTime7;
+                    continue;
+                case 35:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for TR_AccessTime.
+                    STR_AccessTime strAccessTime1 = instance.TR_AccessTime;
+                    SubItemToken token10 = ProtoReader.StartSubItem(source);
+                    STR_AccessTime strAccessTime2;
+                    strAccessTime2 = DataSerializer.Read(strAccessTime1, source);
+                    ProtoReader.EndSubItem(token10, source);
+                    STR_AccessTime strAccessTime3 = strAccessTime2;
+                    instance.TR_AccessTime = strAccessTime3;
+                    continue;
+                case 36:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for Tr_KeyReward.
+                    STR_KeyReward trKeyReward1 = instance.Tr_KeyReward;
+                    SubItemToken token11 = ProtoReader.StartSubItem(source);
+                    STR_KeyReward trKeyReward2;
+                    trKeyReward2 = DataSerializer.Read(trKeyReward1, source);
+                    ProtoReader.EndSubItem(token11, source);
+                    STR_KeyReward trKeyReward3 = trKeyReward2;
+                    instance.Tr_KeyReward = trKeyReward3;
+                    continue;
+                case 37:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same merge-and-write-back pattern as field 11, for ShopTimeBuy.
+                    SShopTimeBuy shopTimeBuy1 = instance.ShopTimeBuy;
+                    SubItemToken token12 = ProtoReader.StartSubItem(source);
+                    SShopTimeBuy shopTimeBuy2;
+                    shopTimeBuy2 = DataSerializer.Read(shopTimeBuy1, source);
+                    ProtoReader.EndSubItem(token12, source);
+                    SShopTimeBuy shopTimeBuy3 = shopTimeBuy2;
+                    instance.ShopTimeBuy = shopTimeBuy3;
+                    continue;
+                case 38:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Read with the same BclHelpers DateTime encoding as field 8.
+                    DateTime dateTime8 = BclHelpers.ReadDateTime(source);
+                    DateTime dateTime9 = dateTime8;
+                    instance.NextDefaultTime = dateTime9;
+                    continue;
+                case 39:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for SoldierDataList.
+                    List<SSoldierData> soldierDataList1 = instance.SoldierDataList;
+                    List<SSoldierData> soldierDataList2 = soldierDataList1;
+                    if (soldierDataList1 == null)
+                        soldierDataList1 = new List<SSoldierData>();
+                    int field39 = source.FieldNumber;
+                    do
+                    {
+                        List<SSoldierData> soldierDataList3 = soldierDataList1;
+                        SSoldierData instance2 = default(SSoldierData);
+                        SSoldierData instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SSoldierData ssoldierData;
+                        ssoldierData = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SSoldierData soldierData = ssoldierData;
+                        soldierDataList3.Add(soldierData);
+                    }
+                    while(source.TryReadFieldHeader(field39));
+                    List<SSoldierData> soldierDataList4 = (object) soldierDataList2 == (object) soldierDataList1 ? null : soldierDataList1;
+                    if (soldierDataList4 == null)
+                        continue;
+                    instance.SoldierDataList = soldierDataList4;
+                    continue;
+                case 40:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for ItemDataList.
+                    List<SItemData> itemDataList1 = instance.ItemDataList;
+                    List<SItemData> itemDataList2 = itemDataList1;
+                    if (itemDataList1 == null)
+                        itemDataList1 = new List<SItemData>();
+                    int field40 = source.FieldNumber;
+                    do
+                    {
+                        List<SItemData> itemDataList3 = itemDataList1;
+                        SItemData instance2 = default(SItemData);
+                        SItemData instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SItemData sitemData;
+                        sitemData = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SItemData itemData = sitemData;
+                        itemDataList3.Add(itemData);
+                    }
+                    while(source.TryReadFieldHeader(field40));
+                    List<SItemData> itemDataList4 = (object) itemDataList2 == (object) itemDataList1 ? null : itemDataList1;
+                    if (itemDataList4 == null)
+                        continue;
+                    instance.ItemDataList = itemDataList4;
+                    continue;
+                case 41:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for MaterialItemDataList.
+                    List<SMaterialItemData> materialItemDataList1 = instance.MaterialItemDataList;
+                    List<SMaterialItemData> materialItemDataList2 = materialItemDataList1;
+                    if (materialItemDataList1 == null)
+                        materialItemDataList1 = new List<SMaterialItemData>();
+                    int field41 = source.FieldNumber;
+                    do
+                    {
+                        List<SMaterialItemData> materialItemDataList3 = materialItemDataList1;
+                        SMaterialItemData instance2 = default(SMaterialItemData);
+                        SMaterialItemData instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SMaterialItemData smaterialItemData;
+                        smaterialItemData = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SMaterialItemData materialItemData = smaterialItemData;
+                        materialItemDataList3.Add(materialItemData);
+                    }
+                    while(source.TryReadFieldHeader(field41));
+                    List<SMaterialItemData> materialItemDataList4 = (object) materialItemDataList2 == (object) materialItemDataList1 ? null : materialItemDataList1;
+                    if (materialItemDataList4 == null)
+                        continue;
+                    instance.MaterialItemDataList = materialItemDataList4;
+                    continue;
+                case 42:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // Same pattern as field 3 for QuestList.
+                    List<SQuest> questList1 = instance.QuestList;
+                    List<SQuest> questList2 = questList1;
+                    if (questList1 == null)
+                        questList1 = new List<SQuest>();
+                    int field42 = source.FieldNumber;
+                    do
+                    {
+                        List<SQuest> questList3 = questList1;
+                        SQuest instance2 = default(SQuest);
+                        SQuest instance3 = instance2;
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SQuest squest;
+                        squest = DataSerializer.Read(instance3, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        SQuest quest = squest;
+                        questList3.Add(quest);
+                    }
+                    while(source.TryReadFieldHeader(field42));
+                    List<SQuest> questList4 = (object) questList2 == (object) questList1 ? null : questList1;
+                    if (questList4 == null)
+                        continue;
+                    instance.QuestList = questList4;
+                    continue;
+                case 43:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    int num17 = source.ReadInt32();
+                    int num18 = num17;
+                    instance.HellInitSpend = num18;
+                    continue;
+                case 44:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    int num19 = source.ReadInt32();
+                    int num20 = num19;
+                    instance.HellInitCount = num20;
+                    continue;
+                // Unknown field numbers are skipped by wire type, so newer senders with extra
+                // fields can still be read. The instance is still created, so a message holding
+                // only unknown fields yields an object rather than null.
+                default:
+                    if (instance == null)
+                    {
+                        C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        instance = c2gUserDataAck;
+                    }
+                    // SkipField must consume the whole field. Otherwise the next ReadFieldHeader
+                    // would start in the middle of this field's data.
+                    source.SkipField();
+                    continue;
+            }
+        }
+        // An empty message, or one that ended before any field, still returns a registered,
+        // default-valued object, so callers never receive null from this method.
+        if (instance == null)
+        {
+            C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
+            ProtoReader.NoteObject((object) c2gUserDataAck, source);
+            instance = c2gUserDataAck;
+        }
+        return instance;
+    }
+}
