@@ -562,13 +562,13 @@ public sealed partial class DataSerializer : TypeModel
 		return obj;
 	}
 	/// <summary>
-	/// Writes the enum as field 1 with an explicit wire value: NotInvade is 0 and Invade is 1. The
+	/// Writes the enum as field 1 with an explicit wire value: None is 0 and Invade is 1. The
 	/// mapping is written out here, so reordering the enum members does not change the wire format.
 	/// </summary>
 	static void Write(ArenaInvadeState obj, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (obj) {
-		case ArenaInvadeState.NotInvade:
+		case ArenaInvadeState.None:
 			{ProtoBuf.ProtoWriter.WriteInt32(0, writer);} break;
 		case ArenaInvadeState.Invade:
 			{ProtoBuf.ProtoWriter.WriteInt32(1, writer);} break;
@@ -587,7 +587,7 @@ public sealed partial class DataSerializer : TypeModel
 		var result = default(ArenaInvadeState);
 		int value = reader.ReadInt32();
 		switch (value) {
-		case 0: result = ArenaInvadeState.NotInvade; break;
+		case 0: result = ArenaInvadeState.None; break;
 		case 1: result = ArenaInvadeState.Invade; break;
 		// Wire values other than 0 and 1 throw rather than producing an undefined enum value.
 		default: reader.ThrowEnumException(typeof(ArenaInvadeState), value); break;

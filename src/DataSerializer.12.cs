@@ -5,7 +5,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// model's registration list, so it must pick the same type here and in Deserialize; changing
     /// any index changes which reader decodes previously written data.
     /// </summary>
-    protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter writer)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter writer)
     {
         // Each case casts to one exact type. The caller must pass the key that matches the runtime
         // type of value, or the cast throws InvalidCastException before anything is written.
@@ -105,7 +105,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     /// instance, or an existing instance to merge into. The returned object is the result the
     /// caller should keep, because it is what the Read overload hands back.
     /// </summary>
-    protected internal object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         // Every key here must name the same type as the same key in Serialize. The two switches
         // are kept by hand and nothing checks that they agree.

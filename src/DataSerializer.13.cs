@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using DataModels;
 using ServerNet.Protocol;
 using ServerNet.Protocol.Tcp;
 public sealed partial class DataSerializer : TypeModel {

@@ -13,7 +13,7 @@ private static void Write(ServerNet.Protocol.Tcp.C2G_USER_DATA_ACK1 a, ProtoBuf.
 ushort val = a.Result;
 if(val != default(ushort))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 ProtoBuf.ProtoWriter.WriteUInt16(val, b);
 }
 // UserData is written unconditionally, so the nested Write receives whatever the property holds,
@@ -170,7 +170,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token15, b);
 sbyte val1 = a.Siege_MatchCount;
 if(val1 != default(sbyte))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, b);
+ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
 ProtoBuf.ProtoWriter.WriteSByte(val1, b);
 }
 }

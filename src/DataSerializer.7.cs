@@ -73,11 +73,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Zero is treated as unset and not written, which keeps the record compact. A reader
         // therefore cannot tell an explicit 0 from an absent field. The header for field 1 with
         // Varint is one byte, (1 << 3) | 0 = 0x08.
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         long towerPk = item.tower_pk;
-        if (towerPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(towerPk, writer); } else { }
+        if (towerPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(towerPk, writer); } else { }
         long mapId = item.mapid;
-        if (mapId != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(mapId, writer); } else { }
+        if (mapId != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(mapId, writer); } else { }
         System.DateTime clearTime = item.clear_time;
         // clear_time has no default check, so its field header and value are written on every
         // call, even for DateTime.MinValue. It uses WireType.String because BclHelpers writes a
@@ -108,23 +108,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ServerNet.Protocol.Tcp.SClearDungoenData item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         long dungeonPk = item.dungeon_pk;
-        if (dungeonPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(dungeonPk, writer); } else { }
+        if (dungeonPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(dungeonPk, writer); } else { }
         int mapId = item.mapid;
         // Negative values still pass this check. WriteInt32 encodes a negative int as a ten-byte
         // varint, so for example -1 costs 10 bytes, while 300 costs two (0xAC 0x02).
-        if (mapId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(mapId, writer); } else { }
+        if (mapId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(mapId, writer); } else { }
         sbyte star = item.star;
         // WriteSByte widens the value like an int, so a negative star also takes ten bytes on the
         // wire. Values from 1 to 127 take one byte.
-        if (star != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(star, writer); } else { }
+        if (star != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(star, writer); } else { }
         int clearCount = item.clearcount;
-        if (clearCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(clearCount, writer); } else { }
+        if (clearCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(clearCount, writer); } else { }
         short clearTimeTick = item.cleartimetick;
         // cleartimetick is a short, so anything over 32767 must not be stored here. The reader
         // uses ReadInt16, which must match this width.
-        if (clearTimeTick != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt16(clearTimeTick, writer); } else { }
+        if (clearTimeTick != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt16(clearTimeTick, writer); } else { }
         System.DateTime clearTime = item.cleartime;
         // Field 7 is always emitted, like every DateTime in these writers. Its header byte is (7
         // << 3) | 2 = 0x3A.
@@ -159,11 +159,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SItemCollection item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         long collectionPk = item.collection_pk;
-        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); } else { }
+        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); } else { }
         int itemCode = item.Itemcode;
-        if (itemCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(itemCode, writer); } else { }
+        if (itemCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(itemCode, writer); } else { }
     }
     private static ServerNet.Protocol.Tcp.SItemCollection Read(ServerNet.Protocol.Tcp.SItemCollection item, ProtoBuf.ProtoReader reader) {
         int field;
@@ -187,13 +187,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SSoldierCollection item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         long collectionPk = item.collection_pk;
-        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); } else { }
+        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); } else { }
         int soldierCode = item.soldiercode;
-        if (soldierCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(soldierCode, writer); } else { }
+        if (soldierCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(soldierCode, writer); } else { }
         sbyte stateLevel = item.statelevel;
-        if (stateLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(stateLevel, writer); } else { }
+        if (stateLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(stateLevel, writer); } else { }
     }
     private static ServerNet.Protocol.Tcp.SSoldierCollection Read(ServerNet.Protocol.Tcp.SSoldierCollection item, ProtoBuf.ProtoReader reader) {
         int field;
@@ -218,15 +218,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SAchievement item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         long achievementPk = item.achievement_pk;
-        if (achievementPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(achievementPk, writer); } else { }
+        if (achievementPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(achievementPk, writer); } else { }
         int achievementCode = item.achievement_code;
-        if (achievementCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(achievementCode, writer); } else { }
+        if (achievementCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(achievementCode, writer); } else { }
         long nowCount = item.now_count;
-        if (nowCount != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(nowCount, writer); } else { }
+        if (nowCount != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(nowCount, writer); } else { }
         sbyte achievementState = item.achievement_state;
-        if (achievementState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(achievementState, writer); } else { }
+        if (achievementState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(achievementState, writer); } else { }
     }
     private static ServerNet.Protocol.Tcp.SAchievement Read(ServerNet.Protocol.Tcp.SAchievement item, ProtoBuf.ProtoReader reader) {
         int field;
@@ -252,9 +252,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SRequestFriend item, ProtoBuf.ProtoWriter writer) {
         long requestUserPk = item.requestuser_pk;
-        if (requestUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(requestUserPk, writer); } else { }
+        if (requestUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(requestUserPk, writer); } else { }
         long toUserPk = item.touser_pk;
-        if (toUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(toUserPk, writer); } else { }
+        if (toUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(toUserPk, writer); } else { }
         System.DateTime requestTime = item.requesttime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(requestTime, writer);
@@ -267,13 +267,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(nickname, writer);
         }
         int level = item.otheruser_level;
-        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); } else { }
+        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); } else { }
         int leaderCode = item.otheruser_leadersoldier_code;
-        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
+        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
         int leaderLevel = item.otheruser_leadersoldier_level;
-        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); } else { }
+        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); } else { }
         sbyte leaderEnchant = item.otheruser_leadersoldier_enchant;
-        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); } else { }
+        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); } else { }
         System.DateTime lastLogoutTime = item.otheruser_lastlogouttime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(lastLogoutTime, writer);
@@ -308,9 +308,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SAcceptFriend item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         long friendUserPk = item.frienduser_pk;
-        if (friendUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(friendUserPk, writer); } else { }
+        if (friendUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(friendUserPk, writer); } else { }
         // Both friendhonortime and friendrent are always written, whatever their value.
         System.DateTime friendHonorTime = item.friendhonortime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -325,13 +325,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(nickname, writer);
         }
         int level = item.otheruser_level;
-        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); } else { }
+        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); } else { }
         int leaderCode = item.otheruser_leadersoldier_code;
-        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
+        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
         int leaderLevel = item.otheruser_leadersoldier_level;
-        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); } else { }
+        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); } else { }
         sbyte leaderEnchant = item.otheruser_leadersoldier_enchant;
-        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); } else { }
+        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); } else { }
         System.DateTime lastLogoutTime = item.otheruser_lastlogouttime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(lastLogoutTime, writer);
@@ -367,7 +367,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SiegeDefence item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.User_PK;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
         string userName = item.User_Name;
         if (userName == null) { }
         else {
@@ -375,13 +375,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(userName, writer);
         }
         int userLevel = item.User_Level;
-        if (userLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(userLevel, writer); } else { }
+        if (userLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(userLevel, writer); } else { }
         int leaderCode = item.User_Leadersoldier_Code;
-        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
+        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
         sbyte boardLevel = item.User_BoardLevel;
-        if (boardLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(boardLevel, writer); } else { }
+        if (boardLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(boardLevel, writer); } else { }
         sbyte boardType = item.User_BoardType;
-        if (boardType != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteSByte(boardType, writer); } else { }
+        if (boardType != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(boardType, writer); } else { }
         // A null soldier list and an empty one produce identical output, with no field 7 at all. A
         // reader cannot tell them apart.
         System.Collections.Generic.List<ServerNet.Protocol.Tcp.Defence_SoldierData> soldiers = item.Soldier;
@@ -417,7 +417,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     // Each code is written with its own header and is not packed. A list of n
                     // codes costs n header bytes plus the values, and a reader must collect every
                     // field 8 occurrence into a list.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteSByte(unitCode, writer);
                 }
             }
@@ -430,7 +430,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 while (unitEnumerator.MoveNext()) {
                     sbyte unitEnchant = unitEnumerator.Current;
                     // Enchant values go out as separate, unpacked field 9 entries, in list order.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteSByte(unitEnchant, writer);
                 }
             }
@@ -443,7 +443,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 while (unitEnumerator.MoveNext()) {
                     sbyte unitAdvance = unitEnumerator.Current;
                     // Advance values go out as separate, unpacked field 10 entries, in list order.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteSByte(unitAdvance, writer);
                 }
             }
@@ -456,15 +456,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 while (unitEnumerator.MoveNext()) {
                     sbyte unitPlace = unitEnumerator.Current;
                     // Place values go out as separate, unpacked field 11 entries, in list order.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteSByte(unitPlace, writer);
                 }
             }
         }
         int changeGold = item.ChangeGold;
         // A zero ChangeGold is omitted, so a reader sees no field 12 rather than an explicit 0.
-        if (changeGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(changeGold, writer); } else { }
+        if (changeGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(changeGold, writer); } else { }
         int expectMaxGold = item.ExpectMaxGold;
-        if (expectMaxGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(expectMaxGold, writer); } else { }
+        if (expectMaxGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(expectMaxGold, writer); } else { }
     }
 }

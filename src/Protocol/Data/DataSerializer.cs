@@ -1,6 +1,4 @@
 #pragma warning disable 1591, 0612, 3021
-namespace Protocol.Data
-{
     using pb = global::ProtoBuf;
     /// <summary>Protobuf type serializer.</summary>
     public sealed partial class DataSerializer: pb::Meta.TypeModel {
@@ -9,11 +7,11 @@ namespace Protocol.Data
             // Both decode to the type's default, and Read leaves the property untouched when the
             // field is missing.
             if (instance__.Result != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteUInt16(instance__.Result, dest__);
             }
             if (instance__.Check != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest__);
                     // Check is written as a varint, so any byte value fits in one or two bytes.
                     // For example 5 encodes as the single byte 0x05, and 200 as the two bytes 0xC8
                     // 0x01.
@@ -46,7 +44,7 @@ namespace Protocol.Data
 
         private static void Write(global::ServerNet.Protocol.Tcp.C2G_ARENA_FIND_REQ instance__, pb::ProtoWriter dest__) {
             if (instance__.Check != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest__);
                     // A negative sbyte is sign-extended to a 64-bit varint, so -1 takes ten bytes
                     // on the wire instead of one. ReadSByte on the other side narrows it back to
                     // -1.
@@ -70,7 +68,7 @@ namespace Protocol.Data
 
         private static void Write(global::ServerNet.Protocol.Tcp.C2G_ARENA_FIND_ACK instance__, pb::ProtoWriter dest__) {
             if (instance__.Result != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteUInt16(instance__.Result, dest__);
             }
             // MyData is written on every send, even when its fields are all default, because this
@@ -147,7 +145,7 @@ namespace Protocol.Data
             // InitializeCount is an sbyte, so the range is -128 to 127, and zero is omitted on the
             // wire like the other scalars.
             if (instance__.InitializeCount != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteSByte(instance__.InitializeCount, dest__);
             }
         }
@@ -354,7 +352,7 @@ value = Read(existingValue, source__)
             // 0L is the default and is left out. A user key of 0 is therefore indistinguishable
             // from a missing one on the receiving side.
             if (instance__.AtkUserPK != 0L) {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteInt64(instance__.AtkUserPK, dest__);
             }
             // The soldier keys are written unpacked, one header per element, with field 2 on every
@@ -367,7 +365,7 @@ value = Read(existingValue, source__)
                 // other after decoding.
                 foreach (long item in instance__.Soldier_PKList)
                 {
-                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteInt64(item, dest__);
                 }
             }
@@ -375,7 +373,7 @@ value = Read(existingValue, source__)
             {
                 foreach (sbyte item in instance__.Soldier_PlaceList)
                 {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteSByte(item, dest__);
                 }
             }
@@ -407,7 +405,7 @@ value = Read(existingValue, source__)
                             } while(source__.TryReadFieldHeader(tagNum));
                         } else {
                             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source__);
-                            while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source__)) list.Add(source__.ReadInt64());
+                            while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source__)) list.Add(source__.ReadInt64());
                             pb::ProtoReader.EndSubItem(token, source__);
                         }
                         if (!object.ReferenceEquals(origList, list)) instance__.Soldier_PKList = list;
@@ -428,7 +426,7 @@ value = Read(existingValue, source__)
                             } while(source__.TryReadFieldHeader(tagNum));
                         } else {
                             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source__);
-                            while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source__)) list.Add(source__.ReadSByte());
+                            while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source__)) list.Add(source__.ReadSByte());
                             pb::ProtoReader.EndSubItem(token, source__);
                         }
                         if (!object.ReferenceEquals(origList, list)) instance__.Soldier_PlaceList = list;
@@ -444,7 +442,7 @@ value = Read(existingValue, source__)
 
         private static void Write(global::ServerNet.Protocol.Tcp.C2G_ARENA_BATTLESTART_ACK instance__, pb::ProtoWriter dest__) {
             if (instance__.Result != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteUInt16(instance__.Result, dest__);
             }
             // The battle-start reply reuses the same field layout as the find reply for fields 2
@@ -512,7 +510,7 @@ value = Read(existingValue, source__)
             // varints with the same number, so a payload decoded with the wrong message type would
             // silently put one value into the other's property.
             if (instance__.Check != 0) {
-                    pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest__);
+                    pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest__);
                     pb::ProtoWriter.WriteSByte(instance__.Check, dest__);
             }
         }
@@ -700,5 +698,4 @@ value = Read(existingValue, source__)
             return instance__;
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

@@ -1,0 +1,5 @@
+public enum ArenaInvadeState
+{
+    None = 0,
+    Invade = 1
+}

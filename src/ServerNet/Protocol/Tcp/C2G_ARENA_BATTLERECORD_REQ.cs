@@ -1,0 +1,7 @@
+namespace ServerNet.Protocol.Tcp
+{
+    public struct C2G_ARENA_BATTLERECORD_REQ
+    {
+        public sbyte Check { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace ServerNet.Protocol.Tcp
+{
+    public struct C2G_ARENA_BATTLESTART_REQ
+    {
+        public long AtkUserPK { get; set; }
+        public List<long> Soldier_PKList { get; set; }
+        public List<sbyte> Soldier_PlaceList { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace ServerNet.Protocol.Tcp
+{
+    public struct SAcceptFriend
+    {
+        public long user_pk { get; set; }
+        public long frienduser_pk { get; set; }
+        public DateTime friendhonortime { get; set; }
+        public DateTime friendrent { get; set; }
+        public string otheruser_nickname { get; set; }
+        public int otheruser_level { get; set; }
+        public int otheruser_leadersoldier_code { get; set; }
+        public int otheruser_leadersoldier_level { get; set; }
+        public sbyte otheruser_leadersoldier_enchant { get; set; }
+        public DateTime otheruser_lastlogouttime { get; set; }
+    }
+}

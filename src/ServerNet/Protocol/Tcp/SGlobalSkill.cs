@@ -1,0 +1,74 @@
+namespace ServerNet.Protocol.Tcp
+{
+    public struct SGlobalSkill
+    {
+        public int normal_pressskill1 { get; set; }
+        public int normal_pressskill2 { get; set; }
+        public int destiny_pressskill1 { get; set; }
+        public int destiny_pressskill2 { get; set; }
+        public sbyte codenum1 { get; set; }
+        public sbyte codenum2 { get; set; }
+        public sbyte codenum3 { get; set; }
+        public sbyte codenum4 { get; set; }
+        public sbyte codenum5 { get; set; }
+        public sbyte codenum6 { get; set; }
+        public sbyte codenum7 { get; set; }
+        public sbyte codenum8 { get; set; }
+        public sbyte codenum9 { get; set; }
+        public sbyte codenum10 { get; set; }
+        public sbyte codenum11 { get; set; }
+        public sbyte codenum12 { get; set; }
+        public sbyte codenum13 { get; set; }
+        public sbyte codenum14 { get; set; }
+        public sbyte codenum15 { get; set; }
+        public sbyte codenum16 { get; set; }
+        public sbyte codenum1001 { get; set; }
+        public sbyte codenum1002 { get; set; }
+        public sbyte codenum1003 { get; set; }
+        public sbyte codenum1004 { get; set; }
+        public sbyte codenum1005 { get; set; }
+        public sbyte codenum1006 { get; set; }
+        public sbyte codenum1007 { get; set; }
+        public sbyte codenum1101 { get; set; }
+        public sbyte codenum1102 { get; set; }
+        public sbyte codenum1103 { get; set; }
+        public sbyte codenum1104 { get; set; }
+        public sbyte codenum1105 { get; set; }
+        public sbyte codenum2001 { get; set; }
+        public sbyte codenum2002 { get; set; }
+        public sbyte codenum2003 { get; set; }
+        public sbyte codenum2004 { get; set; }
+        public sbyte codenum2005 { get; set; }
+        public sbyte codenum2006 { get; set; }
+        public sbyte codenum2007 { get; set; }
+        public sbyte codenum2101 { get; set; }
+        public sbyte codenum2102 { get; set; }
+        public sbyte codenum2103 { get; set; }
+        public sbyte codenum2104 { get; set; }
+        public sbyte codenum2105 { get; set; }
+        public sbyte codenum3001 { get; set; }
+        public sbyte codenum3002 { get; set; }
+        public sbyte codenum3003 { get; set; }
+        public sbyte codenum3004 { get; set; }
+        public sbyte codenum3005 { get; set; }
+        public sbyte codenum3006 { get; set; }
+        public sbyte codenum3007 { get; set; }
+        public sbyte codenum3101 { get; set; }
+        public sbyte codenum3102 { get; set; }
+        public sbyte codenum3103 { get; set; }
+        public sbyte codenum3104 { get; set; }
+        public sbyte codenum3105 { get; set; }
+        public sbyte codenum4001 { get; set; }
+        public sbyte codenum4002 { get; set; }
+        public sbyte codenum4003 { get; set; }
+        public sbyte codenum4004 { get; set; }
+        public sbyte codenum4005 { get; set; }
+        public sbyte codenum4006 { get; set; }
+        public sbyte codenum4007 { get; set; }
+        public sbyte codenum4101 { get; set; }
+        public sbyte codenum4102 { get; set; }
+        public sbyte codenum4103 { get; set; }
+        public sbyte codenum4104 { get; set; }
+        public sbyte codenum4105 { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ServerNet.Protocol.Tcp
+{
+    public struct SPanterData
+    {
+        public DateTime ReceiptTime { get; set; }
+    }
+}
