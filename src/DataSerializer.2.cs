@@ -7,6 +7,273 @@ using ServerNet.Protocol.Tcp;
 public sealed partial class DataSerializer : TypeModel
 {
     /// <summary>
+    /// Writes a C2G_USER_DATA_ACK as protobuf fields 1 to 44 in ascending order, with the numbers
+    /// its Read gives them. They differ from the numbers that C2G_USER_DATA_ACK1 to ACK5 use for the
+    /// same properties. Numbers are skipped when zero; DateTime and nested-message fields are
+    /// always written; each list element goes out as its own length-prefixed entry.
+    /// </summary>
+    private static void Write(C2G_USER_DATA_ACK obj, ProtoWriter writer)
+    {
+        var field_Result = obj.Result;
+        if (field_Result != default(global::System.UInt16))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt16(field_Result, writer);
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        var token2 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.UserData, writer);
+        ProtoWriter.EndSubItem(token2, writer);
+        var list_DestinyTowerList = obj.DestinyTowerList;
+        if (list_DestinyTowerList != null) foreach (var item in list_DestinyTowerList)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_DungeonDataList = obj.DungeonDataList;
+        if (list_DungeonDataList != null) foreach (var item in list_DungeonDataList)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_ItemCollectionList = obj.ItemCollectionList;
+        if (list_ItemCollectionList != null) foreach (var item in list_ItemCollectionList)
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_SoldierCollectionList = obj.SoldierCollectionList;
+        if (list_SoldierCollectionList != null) foreach (var item in list_SoldierCollectionList)
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_AchievementList = obj.AchievementList;
+        if (list_AchievementList != null) foreach (var item in list_AchievementList)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+        BclHelpers.WriteDateTime(obj.ServerTime, writer);
+        var list_RequestFriendList = obj.RequestFriendList;
+        if (list_RequestFriendList != null) foreach (var item in list_RequestFriendList)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_AcceptFriendList = obj.AcceptFriendList;
+        if (list_AcceptFriendList != null) foreach (var item in list_AcceptFriendList)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+        var token11 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.SiegeDefenceData, writer);
+        ProtoWriter.EndSubItem(token11, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+        var token12 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.ArenaDefenceData, writer);
+        ProtoWriter.EndSubItem(token12, writer);
+        var list_MailBoxDataList = obj.MailBoxDataList;
+        if (list_MailBoxDataList != null) foreach (var item in list_MailBoxDataList)
+            {
+                ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+        var token14 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.GlobalSkill, writer);
+        ProtoWriter.EndSubItem(token14, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
+        var token15 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.DailyDungeonList, writer);
+        ProtoWriter.EndSubItem(token15, writer);
+        var list_KeyDataList = obj.KeyDataList;
+        if (list_KeyDataList != null) foreach (var item in list_KeyDataList)
+            {
+                ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var field_Siege_MatchCount = obj.Siege_MatchCount;
+        if (field_Siege_MatchCount != default(global::System.SByte))
+        {
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            ProtoWriter.WriteSByte(field_Siege_MatchCount, writer);
+        }
+        var field_Arena_MatchCount = obj.Arena_MatchCount;
+        if (field_Arena_MatchCount != default(global::System.SByte))
+        {
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+            ProtoWriter.WriteSByte(field_Arena_MatchCount, writer);
+        }
+        var list_ShopList = obj.ShopList;
+        if (list_ShopList != null) foreach (var item in list_ShopList)
+            {
+                ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_RecommendFriendList = obj.RecommendFriendList;
+        if (list_RecommendFriendList != null) foreach (var item in list_RecommendFriendList)
+            {
+                ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var field_DeleteCount = obj.DeleteCount;
+        if (field_DeleteCount != default(global::System.Int32))
+        {
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(field_DeleteCount, writer);
+        }
+        var field_Friend_Request_Count = obj.Friend_Request_Count;
+        if (field_Friend_Request_Count != default(global::System.Int32))
+        {
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(field_Friend_Request_Count, writer);
+        }
+        var field_Friend_Count = obj.Friend_Count;
+        if (field_Friend_Count != default(global::System.Int32))
+        {
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(field_Friend_Count, writer);
+        }
+        var field_Arena_AtkCount = obj.Arena_AtkCount;
+        if (field_Arena_AtkCount != default(global::System.SByte))
+        {
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoWriter.WriteSByte(field_Arena_AtkCount, writer);
+        }
+        ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
+        BclHelpers.WriteDateTime(obj.Arena_AtkStartTime, writer);
+        var list_SiegeAtkWeaponList = obj.SiegeAtkWeaponList;
+        if (list_SiegeAtkWeaponList != null) foreach (var item in list_SiegeAtkWeaponList)
+            {
+                ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_SiegeDefWeaponList = obj.SiegeDefWeaponList;
+        if (list_SiegeDefWeaponList != null) foreach (var item in list_SiegeDefWeaponList)
+            {
+                ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
+        var token28 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.StarData, writer);
+        ProtoWriter.EndSubItem(token28, writer);
+        var list_StarConditionList = obj.StarConditionList;
+        if (list_StarConditionList != null) foreach (var item in list_StarConditionList)
+            {
+                ProtoWriter.WriteFieldHeader(29, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        ProtoWriter.WriteFieldHeader(30, WireType.String, writer);
+        BclHelpers.WriteDateTime(obj.StarInitTime, writer);
+        ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
+        var token31 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.SiegeSendData, writer);
+        ProtoWriter.EndSubItem(token31, writer);
+        ProtoWriter.WriteFieldHeader(32, WireType.String, writer);
+        var token32 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.PanterData, writer);
+        ProtoWriter.EndSubItem(token32, writer);
+        var field_Siege_AtkCount = obj.Siege_AtkCount;
+        if (field_Siege_AtkCount != default(global::System.Int32))
+        {
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(field_Siege_AtkCount, writer);
+        }
+        ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
+        BclHelpers.WriteDateTime(obj.MonthPaymentDay, writer);
+        ProtoWriter.WriteFieldHeader(35, WireType.String, writer);
+        var token35 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.TR_AccessTime, writer);
+        ProtoWriter.EndSubItem(token35, writer);
+        ProtoWriter.WriteFieldHeader(36, WireType.String, writer);
+        var token36 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.Tr_KeyReward, writer);
+        ProtoWriter.EndSubItem(token36, writer);
+        ProtoWriter.WriteFieldHeader(37, WireType.String, writer);
+        var token37 = ProtoWriter.StartSubItem(null, writer);
+        Write(obj.ShopTimeBuy, writer);
+        ProtoWriter.EndSubItem(token37, writer);
+        ProtoWriter.WriteFieldHeader(38, WireType.String, writer);
+        BclHelpers.WriteDateTime(obj.NextDefaultTime, writer);
+        var list_SoldierDataList = obj.SoldierDataList;
+        if (list_SoldierDataList != null) foreach (var item in list_SoldierDataList)
+            {
+                ProtoWriter.WriteFieldHeader(39, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_ItemDataList = obj.ItemDataList;
+        if (list_ItemDataList != null) foreach (var item in list_ItemDataList)
+            {
+                ProtoWriter.WriteFieldHeader(40, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_MaterialItemDataList = obj.MaterialItemDataList;
+        if (list_MaterialItemDataList != null) foreach (var item in list_MaterialItemDataList)
+            {
+                ProtoWriter.WriteFieldHeader(41, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var list_QuestList = obj.QuestList;
+        if (list_QuestList != null) foreach (var item in list_QuestList)
+            {
+                ProtoWriter.WriteFieldHeader(42, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        var field_HellInitSpend = obj.HellInitSpend;
+        if (field_HellInitSpend != default(global::System.Int32))
+        {
+            ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(field_HellInitSpend, writer);
+        }
+        var field_HellInitCount = obj.HellInitCount;
+        if (field_HellInitCount != default(global::System.Int32))
+        {
+            ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(field_HellInitCount, writer);
+        }
+    }
+    /// <summary>
     /// Fills a C2G_USER_DATA_ACK from the current message, or from the current sub-message when
     /// called nested, until the reader reports no more fields. The caller may pass null, and the
     /// object is then created on demand. Repeated fields append to any lists the instance already
