@@ -25,10 +25,8 @@ public class JobTests
     [Fact]
     public void User_data_load_round_trips_the_full_reply_and_its_parts()
     {
-        var full = (C2G_USER_DATA_ACK)Values.Fill(typeof(C2G_USER_DATA_ACK));
         Assert.Equal(44, typeof(C2G_USER_DATA_ACK).GetProperties().Length);
-        Assert.Equivalent(full, Values.Read<C2G_USER_DATA_ACK>(Values.Bytes(full)), strict: true);
-        Values.AssertRoundTrips(typeof(C2G_USER_DATA_REQ), typeof(C2G_USER_DATA_ACK1), typeof(C2G_USER_DATA_ACK2),
+        Values.AssertRoundTrips(typeof(C2G_USER_DATA_REQ), typeof(C2G_USER_DATA_ACK), typeof(C2G_USER_DATA_ACK1), typeof(C2G_USER_DATA_ACK2),
             typeof(C2G_USER_DATA_ACK3), typeof(C2G_USER_DATA_ACK4), typeof(C2G_USER_DATA_ACK5), typeof(C2G_KEY_LOAD_ACK));
     }
 
