@@ -690,7 +690,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes ArenaData: 16 fields, with four always-written timestamps (11, 14, 16) interleaved
+    /// Writes ArenaData: 16 fields, with three always-written timestamps (11, 14, 16) interleaved
     /// between zero-skipped numbers. The order must stay ascending so that it matches the field
     /// numbers.
     /// </summary>

@@ -46,9 +46,6 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 29: Write((global::ServerNet.Protocol.Tcp.C2G_ACHIEVEMENT_REWARD_REQ)value, writer); return;
             case 30: Write((global::ServerNet.Protocol.Tcp.C2G_ACHIEVEMENT_REWARD_ACK)value, writer); return;
             case 31: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_BOARDCHANGE_REQ)value, writer); return;
-            // Keys 43 to 74 are the data records, such as soldiers, items, user data, mail, quests
-            // and arena data, that the message types carry. They use the same key space as the
-            // messages, so a record key never overlaps a message key.
             case 32: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_BOARDCHANGE_ACK)value, writer); return;
             case 33: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_FIND_REQ)value, writer); return;
             case 34: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_FIND_ACK)value, writer); return;
@@ -60,6 +57,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 40: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_RANKING_ACK)value, writer); return;
             case 41: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_BATTLERECORD_REQ)value, writer); return;
             case 42: Write((global::ServerNet.Protocol.Tcp.C2G_ARENA_BATTLERECORD_ACK)value, writer); return;
+            // Keys 43 to 74 are the data records, such as soldiers, items, user data, mail, quests
+            // and arena data, that the message types carry. They use the same key space as the
+            // messages, so a record key never overlaps a message key.
             case 43: Write((global::ServerNet.Protocol.Tcp.SSoldierData)value, writer); return;
             case 44: Write((global::ServerNet.Protocol.Tcp.SItemData)value, writer); return;
             case 45: Write((global::ServerNet.Protocol.Tcp.SUserData)value, writer); return;
