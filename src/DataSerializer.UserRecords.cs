@@ -11,52 +11,51 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // value, so the last one wins.
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.account_pk = longValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.account_pk = longValue; continue; }
             // A null string leaves the existing nickname in place. Because the writers omit null
             // strings entirely, a null nickname never overwrites one that is already set.
-            string stringValue; if (field != 3) { } else { stringValue = reader.ReadString(); if (stringValue != null) { item.nickname = stringValue; } continue; }
+            string stringValue; if (field == 3) { stringValue = reader.ReadString(); if (stringValue != null) { item.nickname = stringValue; } continue; }
             int intValue;
-            if (field != 4) { } else { intValue = reader.ReadInt32(); item.level = intValue; continue; }
-            if (field != 5) { } else { intValue = reader.ReadInt32(); item.exp = intValue; continue; }
-            if (field != 6) { } else { intValue = reader.ReadInt32(); item.cash = intValue; continue; }
-            if (field != 7) { } else { intValue = reader.ReadInt32(); item.gold = intValue; continue; }
-            if (field != 8) { } else { intValue = reader.ReadInt32(); item.honor = intValue; continue; }
+            if (field == 4) { intValue = reader.ReadInt32(); item.level = intValue; continue; }
+            if (field == 5) { intValue = reader.ReadInt32(); item.exp = intValue; continue; }
+            if (field == 6) { intValue = reader.ReadInt32(); item.cash = intValue; continue; }
+            if (field == 7) { intValue = reader.ReadInt32(); item.gold = intValue; continue; }
+            if (field == 8) { intValue = reader.ReadInt32(); item.honor = intValue; continue; }
             sbyte sbyteValue;
-            if (field != 9) { } else { sbyteValue = reader.ReadSByte(); item.tutorial = sbyteValue; continue; }
+            if (field == 9) { sbyteValue = reader.ReadSByte(); item.tutorial = sbyteValue; continue; }
             short shortValue;
-            if (field != 10) { } else { shortValue = reader.ReadInt16(); item.item_inven = shortValue; continue; }
-            if (field != 11) { } else { shortValue = reader.ReadInt16(); item.mercenary_inven = shortValue; continue; }
-            if (field != 12) { } else { longValue = reader.ReadInt64(); item.leadersoldier_pk = longValue; continue; }
-            if (field != 13) { } else { sbyteValue = reader.ReadSByte(); item.leadersoldier_enchant = sbyteValue; continue; }
-            if (field != 14) { } else { intValue = reader.ReadInt32(); item.leadersoldier_level = intValue; continue; }
-            if (field != 15) { } else { intValue = reader.ReadInt32(); item.leadersoldier_code = intValue; continue; }
-            if (field != 16) { } else { longValue = reader.ReadInt64(); item.town_pk = longValue; continue; }
-            if (field != 17) { } else { intValue = reader.ReadInt32(); item.last_clear_dungeon = intValue; continue; }
+            if (field == 10) { shortValue = reader.ReadInt16(); item.item_inven = shortValue; continue; }
+            if (field == 11) { shortValue = reader.ReadInt16(); item.mercenary_inven = shortValue; continue; }
+            if (field == 12) { longValue = reader.ReadInt64(); item.leadersoldier_pk = longValue; continue; }
+            if (field == 13) { sbyteValue = reader.ReadSByte(); item.leadersoldier_enchant = sbyteValue; continue; }
+            if (field == 14) { intValue = reader.ReadInt32(); item.leadersoldier_level = intValue; continue; }
+            if (field == 15) { intValue = reader.ReadInt32(); item.leadersoldier_code = intValue; continue; }
+            if (field == 16) { longValue = reader.ReadInt64(); item.town_pk = longValue; continue; }
+            if (field == 17) { intValue = reader.ReadInt32(); item.last_clear_dungeon = intValue; continue; }
             System.DateTime dateValue;
             // ReadDateTime expects the length-prefixed form written by BclHelpers.WriteDateTime. A
             // sender that encodes this field as a plain varint will fail here.
-            if (field != 18) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.last_access_time = dateValue; continue; }
-            if (field != 19) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.last_logout_time = dateValue; continue; }
-            if (field != 20) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.last_townout_time = dateValue; continue; }
-            if (field != 21) { } else { sbyteValue = reader.ReadSByte(); item.boardlevel_atk = sbyteValue; continue; }
-            if (field != 22) { } else { sbyteValue = reader.ReadSByte(); item.boardlevel_def = sbyteValue; continue; }
-            if (field != 23) { } else { sbyteValue = reader.ReadSByte(); item.boardlevel_ave = sbyteValue; continue; }
-            if (field != 24) { } else { sbyteValue = reader.ReadSByte(); item.vip_level = sbyteValue; continue; }
-            if (field != 25) { } else { longValue = reader.ReadInt64(); item.vip_exp = longValue; continue; }
-            if (field != 26) { } else { intValue = reader.ReadInt32(); item.globalskillpoint = intValue; continue; }
-            if (field != 27) { } else { intValue = reader.ReadInt32(); item.premiumcode = intValue; continue; }
-            if (field != 28) { } else { sbyteValue = reader.ReadSByte(); item.dailybot = sbyteValue; continue; }
+            if (field == 18) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.last_access_time = dateValue; continue; }
+            if (field == 19) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.last_logout_time = dateValue; continue; }
+            if (field == 20) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.last_townout_time = dateValue; continue; }
+            if (field == 21) { sbyteValue = reader.ReadSByte(); item.boardlevel_atk = sbyteValue; continue; }
+            if (field == 22) { sbyteValue = reader.ReadSByte(); item.boardlevel_def = sbyteValue; continue; }
+            if (field == 23) { sbyteValue = reader.ReadSByte(); item.boardlevel_ave = sbyteValue; continue; }
+            if (field == 24) { sbyteValue = reader.ReadSByte(); item.vip_level = sbyteValue; continue; }
+            if (field == 25) { longValue = reader.ReadInt64(); item.vip_exp = longValue; continue; }
+            if (field == 26) { intValue = reader.ReadInt32(); item.globalskillpoint = intValue; continue; }
+            if (field == 27) { intValue = reader.ReadInt32(); item.premiumcode = intValue; continue; }
+            if (field == 28) { sbyteValue = reader.ReadSByte(); item.dailybot = sbyteValue; continue; }
             // The review field is read as an unsigned byte, unlike the neighbouring flags, which
             // are signed. The sender must encode it the same way.
-            if (field != 29) { } else { byte byteValue = reader.ReadByte(); item.review = byteValue; continue; }
-            if (field != 30) { } else { intValue = reader.ReadInt32(); item.accesssec = intValue; continue; }
-            if (field != 31) { } else { longValue = reader.ReadInt64(); item.sidetutorial = longValue; continue; }
+            if (field == 29) { byte byteValue = reader.ReadByte(); item.review = byteValue; continue; }
+            if (field == 30) { intValue = reader.ReadInt32(); item.accesssec = intValue; continue; }
+            if (field == 31) { longValue = reader.ReadInt64(); item.sidetutorial = longValue; continue; }
             // Any field number not matched above is skipped, not rejected. Newer senders can add
             // fields without breaking this reader, but a typo in a field number here would
             // silently drop that value.
@@ -73,11 +72,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Zero is treated as unset and not written, which keeps the record compact. A reader
         // therefore cannot tell an explicit 0 from an absent field. The header for field 1 with
         // Varint is one byte, (1 << 3) | 0 = 0x08.
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         long towerPk = item.tower_pk;
-        if (towerPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(towerPk, writer); } else { }
+        if (towerPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(towerPk, writer); }
         long mapId = item.mapid;
-        if (mapId != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(mapId, writer); } else { }
+        if (mapId != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(mapId, writer); }
         System.DateTime clearTime = item.clear_time;
         // clear_time has no default check, so its field header and value are written on every
         // call, even for DateTime.MinValue. It uses WireType.String because BclHelpers writes a
@@ -93,38 +92,37 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.tower_pk = longValue; continue; }
-            if (field != 3) { } else { longValue = reader.ReadInt64(); item.mapid = longValue; continue; }
-            if (field != 4) { } else { System.DateTime dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.clear_time = dateValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.tower_pk = longValue; continue; }
+            if (field == 3) { longValue = reader.ReadInt64(); item.mapid = longValue; continue; }
+            if (field == 4) { System.DateTime dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.clear_time = dateValue; continue; }
             reader.SkipField();
         }
         return item;
     }
     private static void Write(ServerNet.Protocol.Tcp.SClearDungoenData item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         long dungeonPk = item.dungeon_pk;
-        if (dungeonPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(dungeonPk, writer); } else { }
+        if (dungeonPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(dungeonPk, writer); }
         int mapId = item.mapid;
         // Negative values still pass this check. WriteInt32 encodes a negative int as a ten-byte
         // varint, so for example -1 costs 10 bytes, while 300 costs two (0xAC 0x02).
-        if (mapId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(mapId, writer); } else { }
+        if (mapId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(mapId, writer); }
         sbyte star = item.star;
         // WriteSByte widens the value like an int, so a negative star also takes ten bytes on the
         // wire. Values from 1 to 127 take one byte.
-        if (star != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(star, writer); } else { }
+        if (star != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(star, writer); }
         int clearCount = item.clearcount;
-        if (clearCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(clearCount, writer); } else { }
+        if (clearCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(clearCount, writer); }
         short clearTimeTick = item.cleartimetick;
         // cleartimetick is a short, so anything over 32767 must not be stored here. The reader
         // uses ReadInt16, which must match this width.
-        if (clearTimeTick != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt16(clearTimeTick, writer); } else { }
+        if (clearTimeTick != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt16(clearTimeTick, writer); }
         System.DateTime clearTime = item.cleartime;
         // Field 7 is always emitted, like every DateTime in these writers. Its header byte is (7
         // << 3) | 2 = 0x3A.
@@ -135,20 +133,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.dungeon_pk = longValue; continue; }
-            int intValue; if (field != 3) { } else { intValue = reader.ReadInt32(); item.mapid = intValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.dungeon_pk = longValue; continue; }
+            int intValue; if (field == 3) { intValue = reader.ReadInt32(); item.mapid = intValue; continue; }
             sbyte sbyteValue;
-            if (field != 4) { } else { sbyteValue = reader.ReadSByte(); item.star = sbyteValue; continue; }
-            if (field != 5) { } else { intValue = reader.ReadInt32(); item.clearcount = intValue; continue; }
+            if (field == 4) { sbyteValue = reader.ReadSByte(); item.star = sbyteValue; continue; }
+            if (field == 5) { intValue = reader.ReadInt32(); item.clearcount = intValue; continue; }
             short shortValue;
-            if (field != 6) { } else { shortValue = reader.ReadInt16(); item.cleartimetick = shortValue; continue; }
-            if (field != 7) { } else { System.DateTime dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.cleartime = dateValue; continue; }
+            if (field == 6) { shortValue = reader.ReadInt16(); item.cleartimetick = shortValue; continue; }
+            if (field == 7) { System.DateTime dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.cleartime = dateValue; continue; }
             reader.SkipField();
         }
         return item;
@@ -159,24 +156,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SItemCollection item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         long collectionPk = item.collection_pk;
-        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); } else { }
+        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); }
         int itemCode = item.Itemcode;
-        if (itemCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(itemCode, writer); } else { }
+        if (itemCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(itemCode, writer); }
     }
     private static ServerNet.Protocol.Tcp.SItemCollection Read(ServerNet.Protocol.Tcp.SItemCollection item, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.collection_pk = longValue; continue; }
-            if (field != 3) { } else { int intValue = reader.ReadInt32(); item.Itemcode = intValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.collection_pk = longValue; continue; }
+            if (field == 3) { int intValue = reader.ReadInt32(); item.Itemcode = intValue; continue; }
             reader.SkipField();
         }
         return item;
@@ -187,27 +183,26 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SSoldierCollection item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         long collectionPk = item.collection_pk;
-        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); } else { }
+        if (collectionPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(collectionPk, writer); }
         int soldierCode = item.soldiercode;
-        if (soldierCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(soldierCode, writer); } else { }
+        if (soldierCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(soldierCode, writer); }
         sbyte stateLevel = item.statelevel;
-        if (stateLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(stateLevel, writer); } else { }
+        if (stateLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(stateLevel, writer); }
     }
     private static ServerNet.Protocol.Tcp.SSoldierCollection Read(ServerNet.Protocol.Tcp.SSoldierCollection item, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.collection_pk = longValue; continue; }
-            if (field != 3) { } else { int intValue = reader.ReadInt32(); item.soldiercode = intValue; continue; }
-            if (field != 4) { } else { sbyte sbyteValue = reader.ReadSByte(); item.statelevel = sbyteValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.collection_pk = longValue; continue; }
+            if (field == 3) { int intValue = reader.ReadInt32(); item.soldiercode = intValue; continue; }
+            if (field == 4) { sbyte sbyteValue = reader.ReadSByte(); item.statelevel = sbyteValue; continue; }
             reader.SkipField();
         }
         return item;
@@ -218,30 +213,29 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SAchievement item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         long achievementPk = item.achievement_pk;
-        if (achievementPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(achievementPk, writer); } else { }
+        if (achievementPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(achievementPk, writer); }
         int achievementCode = item.achievement_code;
-        if (achievementCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(achievementCode, writer); } else { }
+        if (achievementCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(achievementCode, writer); }
         long nowCount = item.now_count;
-        if (nowCount != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(nowCount, writer); } else { }
+        if (nowCount != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(nowCount, writer); }
         sbyte achievementState = item.achievement_state;
-        if (achievementState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(achievementState, writer); } else { }
+        if (achievementState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(achievementState, writer); }
     }
     private static ServerNet.Protocol.Tcp.SAchievement Read(ServerNet.Protocol.Tcp.SAchievement item, ProtoBuf.ProtoReader reader) {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.achievement_pk = longValue; continue; }
-            if (field != 3) { } else { int intValue = reader.ReadInt32(); item.achievement_code = intValue; continue; }
-            if (field != 4) { } else { longValue = reader.ReadInt64(); item.now_count = longValue; continue; }
-            if (field != 5) { } else { sbyte sbyteValue = reader.ReadSByte(); item.achievement_state = sbyteValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.achievement_pk = longValue; continue; }
+            if (field == 3) { int intValue = reader.ReadInt32(); item.achievement_code = intValue; continue; }
+            if (field == 4) { longValue = reader.ReadInt64(); item.now_count = longValue; continue; }
+            if (field == 5) { sbyte sbyteValue = reader.ReadSByte(); item.achievement_state = sbyteValue; continue; }
             reader.SkipField();
         }
         return item;
@@ -252,28 +246,27 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SRequestFriend item, ProtoBuf.ProtoWriter writer) {
         long requestUserPk = item.requestuser_pk;
-        if (requestUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(requestUserPk, writer); } else { }
+        if (requestUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(requestUserPk, writer); }
         long toUserPk = item.touser_pk;
-        if (toUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(toUserPk, writer); } else { }
+        if (toUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(toUserPk, writer); }
         System.DateTime requestTime = item.requesttime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(requestTime, writer);
         string nickname = item.otheruser_nickname;
         // A null nickname writes nothing at all. An empty string is not null, so it is still
         // written, as a zero-length field.
-        if (nickname == null) { }
-        else {
+        if (nickname != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(nickname, writer);
         }
         int level = item.otheruser_level;
-        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); } else { }
+        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); }
         int leaderCode = item.otheruser_leadersoldier_code;
-        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
+        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); }
         int leaderLevel = item.otheruser_leadersoldier_level;
-        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); } else { }
+        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); }
         sbyte leaderEnchant = item.otheruser_leadersoldier_enchant;
-        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); } else { }
+        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); }
         System.DateTime lastLogoutTime = item.otheruser_lastlogouttime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(lastLogoutTime, writer);
@@ -282,22 +275,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.requestuser_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.touser_pk = longValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.touser_pk = longValue; continue; }
             System.DateTime dateValue;
-            if (field != 3) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.requesttime = dateValue; continue; }
-            string stringValue; if (field != 4) { } else { stringValue = reader.ReadString(); if (stringValue != null) { item.otheruser_nickname = stringValue; } continue; }
+            if (field == 3) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.requesttime = dateValue; continue; }
+            string stringValue; if (field == 4) { stringValue = reader.ReadString(); if (stringValue != null) { item.otheruser_nickname = stringValue; } continue; }
             int intValue;
-            if (field != 5) { } else { intValue = reader.ReadInt32(); item.otheruser_level = intValue; continue; }
-            if (field != 6) { } else { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_code = intValue; continue; }
-            if (field != 7) { } else { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_level = intValue; continue; }
-            if (field != 8) { } else { sbyte sbyteValue = reader.ReadSByte(); item.otheruser_leadersoldier_enchant = sbyteValue; continue; }
-            if (field != 9) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.otheruser_lastlogouttime = dateValue; continue; }
+            if (field == 5) { intValue = reader.ReadInt32(); item.otheruser_level = intValue; continue; }
+            if (field == 6) { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_code = intValue; continue; }
+            if (field == 7) { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_level = intValue; continue; }
+            if (field == 8) { sbyte sbyteValue = reader.ReadSByte(); item.otheruser_leadersoldier_enchant = sbyteValue; continue; }
+            if (field == 9) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.otheruser_lastlogouttime = dateValue; continue; }
             reader.SkipField();
         }
         return item;
@@ -308,9 +300,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SAcceptFriend item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.user_pk;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         long friendUserPk = item.frienduser_pk;
-        if (friendUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(friendUserPk, writer); } else { }
+        if (friendUserPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(friendUserPk, writer); }
         // Both friendhonortime and friendrent are always written, whatever their value.
         System.DateTime friendHonorTime = item.friendhonortime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -319,19 +311,18 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(friendRent, writer);
         string nickname = item.otheruser_nickname;
-        if (nickname == null) { }
-        else {
+        if (nickname != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(nickname, writer);
         }
         int level = item.otheruser_level;
-        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); } else { }
+        if (level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(level, writer); }
         int leaderCode = item.otheruser_leadersoldier_code;
-        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
+        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); }
         int leaderLevel = item.otheruser_leadersoldier_level;
-        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); } else { }
+        if (leaderLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderLevel, writer); }
         sbyte leaderEnchant = item.otheruser_leadersoldier_enchant;
-        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); } else { }
+        if (leaderEnchant != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(leaderEnchant, writer); }
         System.DateTime lastLogoutTime = item.otheruser_lastlogouttime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(lastLogoutTime, writer);
@@ -340,23 +331,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             long longValue;
-            if (field != 1) { }
-            else {
+            if (field == 1) {
                 longValue = reader.ReadInt64();
                 item.user_pk = longValue;
                 continue;
             }
-            if (field != 2) { } else { longValue = reader.ReadInt64(); item.frienduser_pk = longValue; continue; }
+            if (field == 2) { longValue = reader.ReadInt64(); item.frienduser_pk = longValue; continue; }
             System.DateTime dateValue;
-            if (field != 3) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.friendhonortime = dateValue; continue; }
-            if (field != 4) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.friendrent = dateValue; continue; }
-            string stringValue; if (field != 5) { } else { stringValue = reader.ReadString(); if (stringValue != null) { item.otheruser_nickname = stringValue; } continue; }
+            if (field == 3) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.friendhonortime = dateValue; continue; }
+            if (field == 4) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.friendrent = dateValue; continue; }
+            string stringValue; if (field == 5) { stringValue = reader.ReadString(); if (stringValue != null) { item.otheruser_nickname = stringValue; } continue; }
             int intValue;
-            if (field != 6) { } else { intValue = reader.ReadInt32(); item.otheruser_level = intValue; continue; }
-            if (field != 7) { } else { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_code = intValue; continue; }
-            if (field != 8) { } else { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_level = intValue; continue; }
-            if (field != 9) { } else { sbyte sbyteValue = reader.ReadSByte(); item.otheruser_leadersoldier_enchant = sbyteValue; continue; }
-            if (field != 10) { } else { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.otheruser_lastlogouttime = dateValue; continue; }
+            if (field == 6) { intValue = reader.ReadInt32(); item.otheruser_level = intValue; continue; }
+            if (field == 7) { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_code = intValue; continue; }
+            if (field == 8) { intValue = reader.ReadInt32(); item.otheruser_leadersoldier_level = intValue; continue; }
+            if (field == 9) { sbyte sbyteValue = reader.ReadSByte(); item.otheruser_leadersoldier_enchant = sbyteValue; continue; }
+            if (field == 10) { dateValue = ProtoBuf.BclHelpers.ReadDateTime(reader); item.otheruser_lastlogouttime = dateValue; continue; }
             reader.SkipField();
         }
         return item;
@@ -367,26 +357,24 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerNet.Protocol.Tcp.SiegeDefence item, ProtoBuf.ProtoWriter writer) {
         long userPk = item.User_PK;
-        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); } else { }
+        if (userPk != 0L) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(userPk, writer); }
         string userName = item.User_Name;
-        if (userName == null) { }
-        else {
+        if (userName != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(userName, writer);
         }
         int userLevel = item.User_Level;
-        if (userLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(userLevel, writer); } else { }
+        if (userLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(userLevel, writer); }
         int leaderCode = item.User_Leadersoldier_Code;
-        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); } else { }
+        if (leaderCode != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(leaderCode, writer); }
         sbyte boardLevel = item.User_BoardLevel;
-        if (boardLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(boardLevel, writer); } else { }
+        if (boardLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(boardLevel, writer); }
         sbyte boardType = item.User_BoardType;
-        if (boardType != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(boardType, writer); } else { }
+        if (boardType != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteSByte(boardType, writer); }
         // A null soldier list and an empty one produce identical output, with no field 7 at all. A
         // reader cannot tell them apart.
         System.Collections.Generic.List<ServerNet.Protocol.Tcp.Defence_SoldierData> soldiers = item.Soldier;
-        if (soldiers == null) { }
-        else {
+        if (soldiers != null) {
             System.Collections.Generic.List<ServerNet.Protocol.Tcp.Defence_SoldierData> soldierList = soldiers;
             using (System.Collections.Generic.List<ServerNet.Protocol.Tcp.Defence_SoldierData>.Enumerator soldierEnumerator = soldierList.GetEnumerator()) {
                 while (soldierEnumerator.MoveNext()) {
@@ -408,8 +396,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // The four sbyte lists that follow are each written independently. Nothing here checks
         // that they have the same length.
         System.Collections.Generic.List<sbyte> unitCodes = item.Siege_UnitCode;
-        if (unitCodes == null) { }
-        else {
+        if (unitCodes != null) {
             System.Collections.Generic.List<sbyte> unitList = unitCodes;
             using (System.Collections.Generic.List<sbyte>.Enumerator unitEnumerator = unitList.GetEnumerator()) {
                 while (unitEnumerator.MoveNext()) {
@@ -423,8 +410,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         System.Collections.Generic.List<sbyte> unitEnchants = item.Siege_UnitEnchant;
-        if (unitEnchants == null) { }
-        else {
+        if (unitEnchants != null) {
             System.Collections.Generic.List<sbyte> unitList = unitEnchants;
             using (System.Collections.Generic.List<sbyte>.Enumerator unitEnumerator = unitList.GetEnumerator()) {
                 while (unitEnumerator.MoveNext()) {
@@ -436,8 +422,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         System.Collections.Generic.List<sbyte> unitAdvances = item.Siege_UnitAdvance;
-        if (unitAdvances == null) { }
-        else {
+        if (unitAdvances != null) {
             System.Collections.Generic.List<sbyte> unitList = unitAdvances;
             using (System.Collections.Generic.List<sbyte>.Enumerator unitEnumerator = unitList.GetEnumerator()) {
                 while (unitEnumerator.MoveNext()) {
@@ -449,8 +434,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         System.Collections.Generic.List<sbyte> unitPlaces = item.Siege_UnitPlace;
-        if (unitPlaces == null) { }
-        else {
+        if (unitPlaces != null) {
             System.Collections.Generic.List<sbyte> unitList = unitPlaces;
             using (System.Collections.Generic.List<sbyte>.Enumerator unitEnumerator = unitList.GetEnumerator()) {
                 while (unitEnumerator.MoveNext()) {
@@ -463,8 +447,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         }
         int changeGold = item.ChangeGold;
         // A zero ChangeGold is omitted, so a reader sees no field 12 rather than an explicit 0.
-        if (changeGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(changeGold, writer); } else { }
+        if (changeGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(changeGold, writer); }
         int expectMaxGold = item.ExpectMaxGold;
-        if (expectMaxGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(expectMaxGold, writer); } else { }
+        if (expectMaxGold != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(expectMaxGold, writer); }
     }
 }
