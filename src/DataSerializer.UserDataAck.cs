@@ -291,7 +291,6 @@ public sealed partial class DataSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    ushort num1;
                     // The object is created only when the first field arrives, so a null instance
                     // stays null until data shows up. The same guard repeats in every case because
                     // any field may come first.
@@ -301,37 +300,33 @@ public sealed partial class DataSerializer : TypeModel
                         // NoteObject registers the new object with the reader before any of its
                         // fields are filled. Moving this below the field reads would register a
                         // half-built object at a different point.
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    ushort num2 = (ushort) (num1 = source.ReadUInt16());
-                    instance.Result = num2;
+                    instance.Result = source.ReadUInt16();
                     continue;
                 case 2:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // The current UserData, possibly null, is passed in so that a second field 2
                     // in the stream merges into the same object rather than replacing it.
-                    SUserData instance1 = instance.UserData;
                     // Every StartSubItem must be paired with the EndSubItem that follows its Read.
                     // The token ties the two together, so that the outer loop resumes exactly
                     // after the nested message.
                     SubItemToken token1 = ProtoReader.StartSubItem(source);
-                    SUserData s_userData;
-                    s_userData = DataSerializer.Read(instance1, source);
+                    SUserData userData = Read(instance.UserData, source);
                     ProtoReader.EndSubItem(token1, source);
-                    SUserData userData = s_userData;
                     instance.UserData = userData;
                     continue;
                 case 3:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // The list is kept in two variables so that the code can tell afterwards
@@ -347,17 +342,12 @@ public sealed partial class DataSerializer : TypeModel
                     int field3 = source.FieldNumber;
                     do
                     {
-                        List<SDestinyTower> destinyTowerList3 = destinyTowerList1;
                         // The element starts as default(SDestinyTower), so Read builds a fresh
                         // object for each entry and no element shares state with another.
-                        SDestinyTower instance2 = default(SDestinyTower);
-                        SDestinyTower instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SDestinyTower s_destinyTower;
-                        s_destinyTower = DataSerializer.Read(instance3, source);
+                        SDestinyTower destinyTower = Read(default(SDestinyTower), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SDestinyTower destinyTower = s_destinyTower;
-                        destinyTowerList3.Add(destinyTower);
+                        destinyTowerList1.Add(destinyTower);
                     }
                     while(source.TryReadFieldHeader(field3));
                     // The result is null when the instance already held the list, because elements
@@ -366,7 +356,7 @@ public sealed partial class DataSerializer : TypeModel
                     // a null DestinyTowerList and reading two entries, a new list of two is
                     // assigned. Starting from an existing list of three, that list simply grows to
                     // five.
-                    List<SDestinyTower> destinyTowerList4 = (object) destinyTowerList2 == (object) destinyTowerList1 ? null : destinyTowerList1;
+                    List<SDestinyTower> destinyTowerList4 = destinyTowerList2 == destinyTowerList1 ? null : destinyTowerList1;
                     if (destinyTowerList4 == null)
                         continue;
                     instance.DestinyTowerList = destinyTowerList4;
@@ -375,7 +365,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3. An existing DungeonDataList is appended to in
@@ -387,18 +377,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field4 = source.FieldNumber;
                     do
                     {
-                        List<SClearDungoenData> dungeonDataList3 = dungeonDataList1;
-                        SClearDungoenData instance2 = default(SClearDungoenData);
-                        SClearDungoenData instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SClearDungoenData clearDungoenData;
-                        clearDungoenData = DataSerializer.Read(instance3, source);
+                        SClearDungoenData dungeonData = Read(default(SClearDungoenData), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SClearDungoenData clearDungoenData1 = clearDungoenData;
-                        dungeonDataList3.Add(clearDungoenData1);
+                        dungeonDataList1.Add(dungeonData);
                     }
                     while(source.TryReadFieldHeader(field4));
-                    List<SClearDungoenData> dungeonDataList4 = (object) dungeonDataList2 == (object) dungeonDataList1 ? null : dungeonDataList1;
+                    List<SClearDungoenData> dungeonDataList4 = dungeonDataList2 == dungeonDataList1 ? null : dungeonDataList1;
                     if (dungeonDataList4 == null)
                         continue;
                     instance.DungeonDataList = dungeonDataList4;
@@ -407,7 +392,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for ItemCollectionList.
@@ -418,18 +403,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field5 = source.FieldNumber;
                     do
                     {
-                        List<SItemCollection> itemCollectionList3 = itemCollectionList1;
-                        SItemCollection instance2 = default(SItemCollection);
-                        SItemCollection instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SItemCollection sitemCollection;
-                        sitemCollection = DataSerializer.Read(instance3, source);
+                        SItemCollection itemCollection = Read(default(SItemCollection), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SItemCollection itemCollection = sitemCollection;
-                        itemCollectionList3.Add(itemCollection);
+                        itemCollectionList1.Add(itemCollection);
                     }
                     while(source.TryReadFieldHeader(field5));
-                    List<SItemCollection> itemCollectionList4 = (object) itemCollectionList2 == (object) itemCollectionList1 ? null : itemCollectionList1;
+                    List<SItemCollection> itemCollectionList4 = itemCollectionList2 == itemCollectionList1 ? null : itemCollectionList1;
                     if (itemCollectionList4 == null)
                         continue;
                     instance.ItemCollectionList = itemCollectionList4;
@@ -438,7 +418,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for SoldierCollectionList.
@@ -449,18 +429,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field6 = source.FieldNumber;
                     do
                     {
-                        List<SSoldierCollection> soldierCollectionList3 = soldierCollectionList1;
-                        SSoldierCollection instance2 = default(SSoldierCollection);
-                        SSoldierCollection instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SSoldierCollection ssoldierCollection;
-                        ssoldierCollection = DataSerializer.Read(instance3, source);
+                        SSoldierCollection soldierCollection = Read(default(SSoldierCollection), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SSoldierCollection soldierCollection = ssoldierCollection;
-                        soldierCollectionList3.Add(soldierCollection);
+                        soldierCollectionList1.Add(soldierCollection);
                     }
                     while(source.TryReadFieldHeader(field6));
-                    List<SSoldierCollection> soldierCollectionList4 = (object) soldierCollectionList2 == (object) soldierCollectionList1 ? null : soldierCollectionList1;
+                    List<SSoldierCollection> soldierCollectionList4 = soldierCollectionList2 == soldierCollectionList1 ? null : soldierCollectionList1;
                     if (soldierCollectionList4 == null)
                         continue;
                     instance.SoldierCollectionList = soldierCollectionList4;
@@ -469,7 +444,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for AchievementList.
@@ -480,18 +455,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field7 = source.FieldNumber;
                     do
                     {
-                        List<SAchievement> achievementList3 = achievementList1;
-                        SAchievement instance2 = default(SAchievement);
-                        SAchievement instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SAchievement sachievement;
-                        sachievement = DataSerializer.Read(instance3, source);
+                        SAchievement achievement = Read(default(SAchievement), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SAchievement achievement = sachievement;
-                        achievementList3.Add(achievement);
+                        achievementList1.Add(achievement);
                     }
                     while(source.TryReadFieldHeader(field7));
-                    List<SAchievement> achievementList4 = (object) achievementList2 == (object) achievementList1 ? null : achievementList1;
+                    List<SAchievement> achievementList4 = achievementList2 == achievementList1 ? null : achievementList1;
                     if (achievementList4 == null)
                         continue;
                     instance.AchievementList = achievementList4;
@@ -500,21 +470,19 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // BclHelpers reads the DateTime in protobuf-net's own encoding for that type,
                     // a nested message holding a scaled value, rather than a plain integer. The
                     // sender must write it the same way.
-                    DateTime dateTime1 = BclHelpers.ReadDateTime(source);
-                    DateTime dateTime = dateTime1;
-                    instance.ServerTime = dateTime;
+                    instance.ServerTime = BclHelpers.ReadDateTime(source);
                     continue;
                 case 9:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for RequestFriendList.
@@ -525,18 +493,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field9 = source.FieldNumber;
                     do
                     {
-                        List<SRequestFriend> requestFriendList3 = requestFriendList1;
-                        SRequestFriend instance2 = default(SRequestFriend);
-                        SRequestFriend instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SRequestFriend srequestFriend;
-                        srequestFriend = DataSerializer.Read(instance3, source);
+                        SRequestFriend requestFriend = Read(default(SRequestFriend), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SRequestFriend requestFriend = srequestFriend;
-                        requestFriendList3.Add(requestFriend);
+                        requestFriendList1.Add(requestFriend);
                     }
                     while(source.TryReadFieldHeader(field9));
-                    List<SRequestFriend> requestFriendList4 = (object) requestFriendList2 == (object) requestFriendList1 ? null : requestFriendList1;
+                    List<SRequestFriend> requestFriendList4 = requestFriendList2 == requestFriendList1 ? null : requestFriendList1;
                     if (requestFriendList4 == null)
                         continue;
                     instance.RequestFriendList = requestFriendList4;
@@ -545,7 +508,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for AcceptFriendList.
@@ -556,18 +519,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field10 = source.FieldNumber;
                     do
                     {
-                        List<SAcceptFriend> acceptFriendList3 = acceptFriendList1;
-                        SAcceptFriend instance2 = default(SAcceptFriend);
-                        SAcceptFriend instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SAcceptFriend sacceptFriend;
-                        sacceptFriend = DataSerializer.Read(instance3, source);
+                        SAcceptFriend acceptFriend = Read(default(SAcceptFriend), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SAcceptFriend acceptFriend = sacceptFriend;
-                        acceptFriendList3.Add(acceptFriend);
+                        acceptFriendList1.Add(acceptFriend);
                     }
                     while(source.TryReadFieldHeader(field10));
-                    List<SAcceptFriend> acceptFriendList4 = (object) acceptFriendList2 == (object) acceptFriendList1 ? null : acceptFriendList1;
+                    List<SAcceptFriend> acceptFriendList4 = acceptFriendList2 == acceptFriendList1 ? null : acceptFriendList1;
                     if (acceptFriendList4 == null)
                         continue;
                     instance.AcceptFriendList = acceptFriendList4;
@@ -576,41 +534,35 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // The existing SiegeDefenceData is passed in so that repeated occurrences of
                     // field 11 merge into one object. The result is written back because Read may
                     // create the object when the property was null.
-                    SiegeDefence arenaDefence1 = instance.SiegeDefenceData;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    SiegeDefence arenaDefence2;
-                    arenaDefence2 = DataSerializer.Read(arenaDefence1, source);
+                    SiegeDefence siegeDefenceData = Read(instance.SiegeDefenceData, source);
                     ProtoReader.EndSubItem(token3, source);
-                    SiegeDefence arenaDefence = arenaDefence2;
-                    instance.SiegeDefenceData = arenaDefence;
+                    instance.SiegeDefenceData = siegeDefenceData;
                     continue;
                 case 12:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for ArenaDefenceData.
-                    ArenaDefence arenaDefence1_1 = instance.ArenaDefenceData;
                     SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    ArenaDefence arenaDefence1_2;
-                    arenaDefence1_2 = DataSerializer.Read(arenaDefence1_1, source);
+                    ArenaDefence arenaDefenceData = Read(instance.ArenaDefenceData, source);
                     ProtoReader.EndSubItem(token4, source);
-                    ArenaDefence arenaDefence1_3 = arenaDefence1_2;
-                    instance.ArenaDefenceData = arenaDefence1_3;
+                    instance.ArenaDefenceData = arenaDefenceData;
                     continue;
                 case 13:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for MailBoxDataList.
@@ -621,18 +573,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field13 = source.FieldNumber;
                     do
                     {
-                        List<SMailBox> mailBoxDataList3 = mailBoxDataList1;
-                        SMailBox instance2 = default(SMailBox);
-                        SMailBox instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SMailBox smailBox;
-                        smailBox = DataSerializer.Read(instance3, source);
+                        SMailBox mailBox = Read(default(SMailBox), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SMailBox mailBox = smailBox;
-                        mailBoxDataList3.Add(mailBox);
+                        mailBoxDataList1.Add(mailBox);
                     }
                     while(source.TryReadFieldHeader(field13));
-                    List<SMailBox> mailBoxDataList4 = (object) mailBoxDataList2 == (object) mailBoxDataList1 ? null : mailBoxDataList1;
+                    List<SMailBox> mailBoxDataList4 = mailBoxDataList2 == mailBoxDataList1 ? null : mailBoxDataList1;
                     if (mailBoxDataList4 == null)
                         continue;
                     instance.MailBoxDataList = mailBoxDataList4;
@@ -641,40 +588,34 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for GlobalSkill.
-                    SGlobalSkill globalSkill1 = instance.GlobalSkill;
                     SubItemToken token5 = ProtoReader.StartSubItem(source);
-                    SGlobalSkill globalSkill2;
-                    globalSkill2 = DataSerializer.Read(globalSkill1, source);
+                    SGlobalSkill globalSkill = Read(instance.GlobalSkill, source);
                     ProtoReader.EndSubItem(token5, source);
-                    SGlobalSkill globalSkill3 = globalSkill2;
-                    instance.GlobalSkill = globalSkill3;
+                    instance.GlobalSkill = globalSkill;
                     continue;
                 case 15:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // This field holds a single SDailyDungeon, not a list, despite the property
                     // name. It is merged like field 11.
-                    SDailyDungeon dailyDungeonList1 = instance.DailyDungeonList;
                     SubItemToken token6 = ProtoReader.StartSubItem(source);
-                    SDailyDungeon dailyDungeonList2;
-                    dailyDungeonList2 = DataSerializer.Read(dailyDungeonList1, source);
+                    SDailyDungeon dailyDungeonList = Read(instance.DailyDungeonList, source);
                     ProtoReader.EndSubItem(token6, source);
-                    SDailyDungeon dailyDungeonList3 = dailyDungeonList2;
-                    instance.DailyDungeonList = dailyDungeonList3;
+                    instance.DailyDungeonList = dailyDungeonList;
                     continue;
                 case 16:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for KeyDataList.
@@ -685,18 +626,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field16 = source.FieldNumber;
                     do
                     {
-                        List<SKeyData> keyDataList3 = keyDataList1;
-                        SKeyData instance2 = default(SKeyData);
-                        SKeyData instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SKeyData skeyData;
-                        skeyData = DataSerializer.Read(instance3, source);
+                        SKeyData keyData = Read(default(SKeyData), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SKeyData skeyData1 = skeyData;
-                        keyDataList3.Add(skeyData1);
+                        keyDataList1.Add(keyData);
                     }
                     while(source.TryReadFieldHeader(field16));
-                    List<SKeyData> keyDataList4 = (object) keyDataList2 == (object) keyDataList1 ? null : keyDataList1;
+                    List<SKeyData> keyDataList4 = keyDataList2 == keyDataList1 ? null : keyDataList1;
                     if (keyDataList4 == null)
                         continue;
                     instance.KeyDataList = keyDataList4;
@@ -705,31 +641,27 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // These counters are read as signed bytes, and a later occurrence of the field
                     // overwrites an earlier one.
-                    sbyte num3 = source.ReadSByte();
-                    sbyte num4 = num3;
-                    instance.Siege_MatchCount = num4;
+                    instance.Siege_MatchCount = source.ReadSByte();
                     continue;
                 case 18:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    sbyte num5 = source.ReadSByte();
-                    sbyte num6 = num5;
-                    instance.Arena_MatchCount = num6;
+                    instance.Arena_MatchCount = source.ReadSByte();
                     continue;
                 case 19:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for ShopList, whose elements are SHonorShop.
@@ -740,18 +672,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field19 = source.FieldNumber;
                     do
                     {
-                        List<SHonorShop> shopList3 = shopList1;
-                        SHonorShop honorShop1 = default(SHonorShop);
-                        SHonorShop instance2 = honorShop1;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SHonorShop shonorShop;
-                        shonorShop = DataSerializer.Read(instance2, source);
+                        SHonorShop shop = Read(default(SHonorShop), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SHonorShop shop = shonorShop;
-                        shopList3.Add(shop);
+                        shopList1.Add(shop);
                     }
                     while(source.TryReadFieldHeader(field19));
-                    List<SHonorShop> shopList4 = (object) shopList2 == (object) shopList1 ? null : shopList1;
+                    List<SHonorShop> shopList4 = shopList2 == shopList1 ? null : shopList1;
                     if (shopList4 == null)
                         continue;
                     instance.ShopList = shopList4;
@@ -760,7 +687,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for RecommendFriendList.
@@ -771,18 +698,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field20 = source.FieldNumber;
                     do
                     {
-                        List<SRecommendFriend> recommendFriendList3 = recommendFriendList1;
-                        SRecommendFriend instance2 = default(SRecommendFriend);
-                        SRecommendFriend instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SRecommendFriend srecommendFriend;
-                        srecommendFriend = DataSerializer.Read(instance3, source);
+                        SRecommendFriend recommendFriend = Read(default(SRecommendFriend), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SRecommendFriend recommendFriend = srecommendFriend;
-                        recommendFriendList3.Add(recommendFriend);
+                        recommendFriendList1.Add(recommendFriend);
                     }
                     while(source.TryReadFieldHeader(field20));
-                    List<SRecommendFriend> recommendFriendList4 = (object) recommendFriendList2 == (object) recommendFriendList1 ? null : recommendFriendList1;
+                    List<SRecommendFriend> recommendFriendList4 = recommendFriendList2 == recommendFriendList1 ? null : recommendFriendList1;
                     if (recommendFriendList4 == null)
                         continue;
                     instance.RecommendFriendList = recommendFriendList4;
@@ -791,64 +713,54 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Plain int32 counters. For each, the last occurrence in the stream wins.
-                    int num7 = source.ReadInt32();
-                    int num8 = num7;
-                    instance.DeleteCount = num8;
+                    instance.DeleteCount = source.ReadInt32();
                     continue;
                 case 22:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    int num9 = source.ReadInt32();
-                    int num10 = num9;
-                    instance.Friend_Request_Count = num10;
+                    instance.Friend_Request_Count = source.ReadInt32();
                     continue;
                 case 23:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    int num11 = source.ReadInt32();
-                    int num12 = num11;
-                    instance.Friend_Count = num12;
+                    instance.Friend_Count = source.ReadInt32();
                     continue;
                 case 24:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    sbyte num13 = source.ReadSByte();
-                    sbyte num14 = num13;
-                    instance.Arena_AtkCount = num14;
+                    instance.Arena_AtkCount = source.ReadSByte();
                     continue;
                 case 25:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Read with the same BclHelpers DateTime encoding as field 8.
-                    DateTime dateTime2 = BclHelpers.ReadDateTime(source);
-                    DateTime dateTime3 = dateTime2;
-                    instance.Arena_AtkStartTime = dateTime3;
+                    instance.Arena_AtkStartTime = BclHelpers.ReadDateTime(source);
                     continue;
                 case 26:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for SiegeAtkWeaponList.
@@ -859,18 +771,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field26 = source.FieldNumber;
                     do
                     {
-                        List<SSiegeAtkWeapon> siegeAtkWeaponList3 = siegeAtkWeaponList1;
-                        SSiegeAtkWeapon instance2 = default(SSiegeAtkWeapon);
-                        SSiegeAtkWeapon instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SSiegeAtkWeapon ssiegeAtkWeapon;
-                        ssiegeAtkWeapon = DataSerializer.Read(instance3, source);
+                        SSiegeAtkWeapon siegeAtkWeapon = Read(default(SSiegeAtkWeapon), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SSiegeAtkWeapon siegeAtkWeapon = ssiegeAtkWeapon;
-                        siegeAtkWeaponList3.Add(siegeAtkWeapon);
+                        siegeAtkWeaponList1.Add(siegeAtkWeapon);
                     }
                     while(source.TryReadFieldHeader(field26));
-                    List<SSiegeAtkWeapon> siegeAtkWeaponList4 = (object) siegeAtkWeaponList2 == (object) siegeAtkWeaponList1 ? null : siegeAtkWeaponList1;
+                    List<SSiegeAtkWeapon> siegeAtkWeaponList4 = siegeAtkWeaponList2 == siegeAtkWeaponList1 ? null : siegeAtkWeaponList1;
                     if (siegeAtkWeaponList4 == null)
                         continue;
                     instance.SiegeAtkWeaponList = siegeAtkWeaponList4;
@@ -879,7 +786,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for SiegeDefWeaponList.
@@ -890,18 +797,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field27 = source.FieldNumber;
                     do
                     {
-                        List<SSiegeDefWeapon> siegeDefWeaponList3 = siegeDefWeaponList1;
-                        SSiegeDefWeapon instance2 = default(SSiegeDefWeapon);
-                        SSiegeDefWeapon instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SSiegeDefWeapon ssiegeDefWeapon;
-                        ssiegeDefWeapon = DataSerializer.Read(instance3, source);
+                        SSiegeDefWeapon siegeDefWeapon = Read(default(SSiegeDefWeapon), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SSiegeDefWeapon siegeDefWeapon = ssiegeDefWeapon;
-                        siegeDefWeaponList3.Add(siegeDefWeapon);
+                        siegeDefWeaponList1.Add(siegeDefWeapon);
                     }
                     while(source.TryReadFieldHeader(field27));
-                    List<SSiegeDefWeapon> siegeDefWeaponList4 = (object) siegeDefWeaponList2 == (object) siegeDefWeaponList1 ? null : siegeDefWeaponList1;
+                    List<SSiegeDefWeapon> siegeDefWeaponList4 = siegeDefWeaponList2 == siegeDefWeaponList1 ? null : siegeDefWeaponList1;
                     if (siegeDefWeaponList4 == null)
                         continue;
                     instance.SiegeDefWeaponList = siegeDefWeaponList4;
@@ -910,23 +812,20 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for StarData.
-                    SStar star = instance.StarData;
                     SubItemToken token7 = ProtoReader.StartSubItem(source);
-                    SStar s_star;
-                    s_star = DataSerializer.Read(star, source);
+                    SStar starData = Read(instance.StarData, source);
                     ProtoReader.EndSubItem(token7, source);
-                    SStar sstar = s_star;
-                    instance.StarData = sstar;
+                    instance.StarData = starData;
                     continue;
                 case 29:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for StarConditionList.
@@ -937,18 +836,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field29 = source.FieldNumber;
                     do
                     {
-                        List<SStarCondition> starConditionList3 = starConditionList1;
-                        SStarCondition instance2 = default(SStarCondition);
-                        SStarCondition instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SStarCondition sstarCondition;
-                        sstarCondition = DataSerializer.Read(instance3, source);
+                        SStarCondition starCondition = Read(default(SStarCondition), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SStarCondition starCondition = sstarCondition;
-                        starConditionList3.Add(starCondition);
+                        starConditionList1.Add(starCondition);
                     }
                     while(source.TryReadFieldHeader(field29));
-                    List<SStarCondition> starConditionList4 = (object) starConditionList2 == (object) starConditionList1 ? null : starConditionList1;
+                    List<SStarCondition> starConditionList4 = starConditionList2 == starConditionList1 ? null : starConditionList1;
                     if (starConditionList4 == null)
                         continue;
                     instance.StarConditionList = starConditionList4;
@@ -957,134 +851,111 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Read with the same BclHelpers DateTime encoding as field 8.
-                    DateTime dateTime4 = BclHelpers.ReadDateTime(source);
-                    DateTime dateTime5 = dateTime4;
-                    instance.StarInitTime = dateTime5;
+                    instance.StarInitTime = BclHelpers.ReadDateTime(source);
                     continue;
                 case 31:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for SiegeSendData.
-                    SSiegeSend siegeSendData = instance.SiegeSendData;
                     SubItemToken token8 = ProtoReader.StartSubItem(source);
-                    SSiegeSend ssiegeSend;
-                    ssiegeSend = DataSerializer.Read(siegeSendData, source);
+                    SSiegeSend siegeSendData = Read(instance.SiegeSendData, source);
                     ProtoReader.EndSubItem(token8, source);
-                    SSiegeSend siegeSend = ssiegeSend;
-                    instance.SiegeSendData = siegeSend;
+                    instance.SiegeSendData = siegeSendData;
                     continue;
                 case 32:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for PanterData.
-                    SPanterData spanterData1 = instance.PanterData;
                     SubItemToken token9 = ProtoReader.StartSubItem(source);
-                    SPanterData spanterData2;
-                    spanterData2 = DataSerializer.Read(spanterData1, source);
+                    SPanterData panterData = Read(instance.PanterData, source);
                     ProtoReader.EndSubItem(token9, source);
-                    SPanterData spanterData3 = spanterData2;
-                    instance.PanterData = spanterData3;
+                    instance.PanterData = panterData;
                     continue;
                 case 33:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    int num15 = source.ReadInt32();
-                    int num16 = num15;
-                    instance.Siege_AtkCount = num16;
+                    instance.Siege_AtkCount = source.ReadInt32();
                     continue;
                 case 34:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Read with the same BclHelpers DateTime encoding as field 8.
-                    DateTime dateTime6 = BclHelpers.ReadDateTime(source);
-                    DateTime dateTime7 = dateTime6;
-                    instance.MonthPaymentDay = dateTime7;
+                    instance.MonthPaymentDay = BclHelpers.ReadDateTime(source);
                     continue;
                 case 35:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for TR_AccessTime.
-                    STR_AccessTime strAccessTime1 = instance.TR_AccessTime;
                     SubItemToken token10 = ProtoReader.StartSubItem(source);
-                    STR_AccessTime strAccessTime2;
-                    strAccessTime2 = DataSerializer.Read(strAccessTime1, source);
+                    STR_AccessTime accessTime = Read(instance.TR_AccessTime, source);
                     ProtoReader.EndSubItem(token10, source);
-                    STR_AccessTime strAccessTime3 = strAccessTime2;
-                    instance.TR_AccessTime = strAccessTime3;
+                    instance.TR_AccessTime = accessTime;
                     continue;
                 case 36:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for Tr_KeyReward.
-                    STR_KeyReward trKeyReward1 = instance.Tr_KeyReward;
                     SubItemToken token11 = ProtoReader.StartSubItem(source);
-                    STR_KeyReward trKeyReward2;
-                    trKeyReward2 = DataSerializer.Read(trKeyReward1, source);
+                    STR_KeyReward keyReward = Read(instance.Tr_KeyReward, source);
                     ProtoReader.EndSubItem(token11, source);
-                    STR_KeyReward trKeyReward3 = trKeyReward2;
-                    instance.Tr_KeyReward = trKeyReward3;
+                    instance.Tr_KeyReward = keyReward;
                     continue;
                 case 37:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same merge-and-write-back pattern as field 11, for ShopTimeBuy.
-                    SShopTimeBuy shopTimeBuy1 = instance.ShopTimeBuy;
                     SubItemToken token12 = ProtoReader.StartSubItem(source);
-                    SShopTimeBuy shopTimeBuy2;
-                    shopTimeBuy2 = DataSerializer.Read(shopTimeBuy1, source);
+                    SShopTimeBuy shopTimeBuy = Read(instance.ShopTimeBuy, source);
                     ProtoReader.EndSubItem(token12, source);
-                    SShopTimeBuy shopTimeBuy3 = shopTimeBuy2;
-                    instance.ShopTimeBuy = shopTimeBuy3;
+                    instance.ShopTimeBuy = shopTimeBuy;
                     continue;
                 case 38:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Read with the same BclHelpers DateTime encoding as field 8.
-                    DateTime dateTime8 = BclHelpers.ReadDateTime(source);
-                    DateTime dateTime9 = dateTime8;
-                    instance.NextDefaultTime = dateTime9;
+                    instance.NextDefaultTime = BclHelpers.ReadDateTime(source);
                     continue;
                 case 39:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for SoldierDataList.
@@ -1095,18 +966,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field39 = source.FieldNumber;
                     do
                     {
-                        List<SSoldierData> soldierDataList3 = soldierDataList1;
-                        SSoldierData instance2 = default(SSoldierData);
-                        SSoldierData instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SSoldierData ssoldierData;
-                        ssoldierData = DataSerializer.Read(instance3, source);
+                        SSoldierData soldierData = Read(default(SSoldierData), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SSoldierData soldierData = ssoldierData;
-                        soldierDataList3.Add(soldierData);
+                        soldierDataList1.Add(soldierData);
                     }
                     while(source.TryReadFieldHeader(field39));
-                    List<SSoldierData> soldierDataList4 = (object) soldierDataList2 == (object) soldierDataList1 ? null : soldierDataList1;
+                    List<SSoldierData> soldierDataList4 = soldierDataList2 == soldierDataList1 ? null : soldierDataList1;
                     if (soldierDataList4 == null)
                         continue;
                     instance.SoldierDataList = soldierDataList4;
@@ -1115,7 +981,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for ItemDataList.
@@ -1126,18 +992,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field40 = source.FieldNumber;
                     do
                     {
-                        List<SItemData> itemDataList3 = itemDataList1;
-                        SItemData instance2 = default(SItemData);
-                        SItemData instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SItemData sitemData;
-                        sitemData = DataSerializer.Read(instance3, source);
+                        SItemData itemData = Read(default(SItemData), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SItemData itemData = sitemData;
-                        itemDataList3.Add(itemData);
+                        itemDataList1.Add(itemData);
                     }
                     while(source.TryReadFieldHeader(field40));
-                    List<SItemData> itemDataList4 = (object) itemDataList2 == (object) itemDataList1 ? null : itemDataList1;
+                    List<SItemData> itemDataList4 = itemDataList2 == itemDataList1 ? null : itemDataList1;
                     if (itemDataList4 == null)
                         continue;
                     instance.ItemDataList = itemDataList4;
@@ -1146,7 +1007,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for MaterialItemDataList.
@@ -1157,18 +1018,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field41 = source.FieldNumber;
                     do
                     {
-                        List<SMaterialItemData> materialItemDataList3 = materialItemDataList1;
-                        SMaterialItemData instance2 = default(SMaterialItemData);
-                        SMaterialItemData instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SMaterialItemData smaterialItemData;
-                        smaterialItemData = DataSerializer.Read(instance3, source);
+                        SMaterialItemData materialItemData = Read(default(SMaterialItemData), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SMaterialItemData materialItemData = smaterialItemData;
-                        materialItemDataList3.Add(materialItemData);
+                        materialItemDataList1.Add(materialItemData);
                     }
                     while(source.TryReadFieldHeader(field41));
-                    List<SMaterialItemData> materialItemDataList4 = (object) materialItemDataList2 == (object) materialItemDataList1 ? null : materialItemDataList1;
+                    List<SMaterialItemData> materialItemDataList4 = materialItemDataList2 == materialItemDataList1 ? null : materialItemDataList1;
                     if (materialItemDataList4 == null)
                         continue;
                     instance.MaterialItemDataList = materialItemDataList4;
@@ -1177,7 +1033,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // Same pattern as field 3 for QuestList.
@@ -1188,18 +1044,13 @@ public sealed partial class DataSerializer : TypeModel
                     int field42 = source.FieldNumber;
                     do
                     {
-                        List<SQuest> questList3 = questList1;
-                        SQuest instance2 = default(SQuest);
-                        SQuest instance3 = instance2;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        SQuest squest;
-                        squest = DataSerializer.Read(instance3, source);
+                        SQuest quest = Read(default(SQuest), source);
                         ProtoReader.EndSubItem(token2, source);
-                        SQuest quest = squest;
-                        questList3.Add(quest);
+                        questList1.Add(quest);
                     }
                     while(source.TryReadFieldHeader(field42));
-                    List<SQuest> questList4 = (object) questList2 == (object) questList1 ? null : questList1;
+                    List<SQuest> questList4 = questList2 == questList1 ? null : questList1;
                     if (questList4 == null)
                         continue;
                     instance.QuestList = questList4;
@@ -1208,23 +1059,19 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    int num17 = source.ReadInt32();
-                    int num18 = num17;
-                    instance.HellInitSpend = num18;
+                    instance.HellInitSpend = source.ReadInt32();
                     continue;
                 case 44:
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
-                    int num19 = source.ReadInt32();
-                    int num20 = num19;
-                    instance.HellInitCount = num20;
+                    instance.HellInitCount = source.ReadInt32();
                     continue;
                 // Unknown field numbers are skipped by wire type, so newer senders with extra
                 // fields can still be read. The instance is still created, so a message holding
@@ -1233,7 +1080,7 @@ public sealed partial class DataSerializer : TypeModel
                     if (instance == null)
                     {
                         C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-                        ProtoReader.NoteObject((object) c2gUserDataAck, source);
+                        ProtoReader.NoteObject(c2gUserDataAck, source);
                         instance = c2gUserDataAck;
                     }
                     // SkipField must consume the whole field. Otherwise the next ReadFieldHeader
@@ -1247,7 +1094,7 @@ public sealed partial class DataSerializer : TypeModel
         if (instance == null)
         {
             C2G_USER_DATA_ACK c2gUserDataAck = new C2G_USER_DATA_ACK();
-            ProtoReader.NoteObject((object) c2gUserDataAck, source);
+            ProtoReader.NoteObject(c2gUserDataAck, source);
             instance = c2gUserDataAck;
         }
         return instance;
