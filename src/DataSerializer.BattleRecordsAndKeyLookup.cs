@@ -180,7 +180,7 @@ public sealed partial class DataSerializer : TypeModel
 			     		} while (reader.TryReadFieldHeader(intValue));
 			     		// The list is assigned back only when a new list had to be created. An
 			     		// existing list has already been filled in place.
-			     		originalList = ((object)originalList == (object)soldierList ? null : soldierList);
+			     		originalList = (originalList == soldierList ? null : soldierList);
 			     		if(originalList != null) {
 			     			obj.SoldierList = originalList;
 			     		}} break;
@@ -353,7 +353,7 @@ public sealed partial class DataSerializer : TypeModel
 			     		}
 			     		// As in the record reader, the list is assigned back only when it was
 			     		// newly created.
-			     		originalLongList = ((object)originalLongList == (object)longList ? null : longList);
+			     		originalLongList = (originalLongList == longList ? null : longList);
 			     		if(originalLongList != null) {
 			     			obj.Item_PK = originalLongList;
 			     		}} break;
@@ -375,7 +375,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Code = originalIntList;
 			     		}} break;
@@ -397,7 +397,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalSbyteList = ((object)originalSbyteList == (object)sbyteList ? null : sbyteList);
+			     		originalSbyteList = (originalSbyteList == sbyteList ? null : sbyteList);
 			     		if(originalSbyteList != null) {
 			     			obj.Item_Equiped_Type = originalSbyteList;
 			     		}} break;
@@ -419,7 +419,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Mainoption = originalIntList;
 			     		}} break;
@@ -441,7 +441,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Mainvalue = originalIntList;
 			     		}} break;
@@ -463,7 +463,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Suboption1 = originalIntList;
 			     		}} break;
@@ -485,7 +485,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Suboption1value = originalIntList;
 			     		}} break;
@@ -507,7 +507,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Suboption2 = originalIntList;
 			     		}} break;
@@ -529,7 +529,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalIntList = ((object)originalIntList == (object)intList ? null : intList);
+			     		originalIntList = (originalIntList == intList ? null : intList);
 			     		if(originalIntList != null) {
 			     			obj.Item_Suboption2value = originalIntList;
 			     		}} break;
@@ -551,7 +551,7 @@ public sealed partial class DataSerializer : TypeModel
 			     			}
 			     			ProtoBuf.ProtoReader.EndSubItem(token, reader);
 			     		}
-			     		originalSbyteList = ((object)originalSbyteList == (object)sbyteList ? null : sbyteList);
+			     		originalSbyteList = (originalSbyteList == sbyteList ? null : sbyteList);
 			     		if(originalSbyteList != null) {
 			     			obj.Item_Enchant = originalSbyteList;
 			     		}} break;

@@ -262,17 +262,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(User_Leadersoldier_Code, dest);
 		}
-		sbyte b = instance.User_BoardLevel;
-		if (b != 0)
+		sbyte User_BoardLevel = instance.User_BoardLevel;
+		if (User_BoardLevel != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteSByte(b, dest);
+			ProtoBuf.ProtoWriter.WriteSByte(User_BoardLevel, dest);
 		}
-		sbyte b2 = instance.User_BoardType;
-		if (b2 != 0)
+		sbyte User_BoardType = instance.User_BoardType;
+		if (User_BoardType != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteSByte(b2, dest);
+			ProtoBuf.ProtoWriter.WriteSByte(User_BoardType, dest);
 		}
 		System.Collections.Generic.List<ServerNet.Protocol.Tcp.Defence_SoldierData> Soldier = instance.Soldier;
 		// A null list and an empty list both write nothing for field 7.

@@ -918,7 +918,7 @@ public sealed partial class DataSerializer
                     // list, items were appended to it in place and reassigning would be a no-op.
                     // Merging keeps the protobuf rule that repeated fields accumulate across
                     // occurrences.
-                    assigned = ((object) assigned == (object) pkList) ? null : pkList;
+                    assigned = (assigned == pkList) ? null : pkList;
                     if (assigned != null)
                         obj.Soldier_PKList = assigned;
                     continue;
@@ -940,7 +940,7 @@ public sealed partial class DataSerializer
                         } while (source.TryReadFieldHeader(3));
                     // Same in-place merge rule as the soldier list: a list that existed before
                     // reading is extended, never replaced.
-                    assigned = ((object) assigned == (object) placeList) ? null : placeList;
+                    assigned = (assigned == placeList) ? null : placeList;
                     if (assigned != null)
                         obj.Soldier_PlaceList = assigned;
                     continue;
