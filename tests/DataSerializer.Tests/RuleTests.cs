@@ -6,7 +6,7 @@ using ServerNet.Protocol.Tcp;
 using Xunit;
 
 /// <summary>
-/// The rules the jobs rest on, each tested once.
+/// The encoding rules the messages rest on, each tested once.
 /// </summary>
 public class RuleTests
 {

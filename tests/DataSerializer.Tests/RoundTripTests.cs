@@ -4,9 +4,9 @@ using ServerNet.Protocol.Tcp;
 using Xunit;
 
 /// <summary>
-/// One test a job: each message of the job, every member set, comes back whole.
+/// One test per group of messages: each message, every member set, comes back whole.
 /// </summary>
-public class JobTests
+public class RoundTripTests
 {
     [Fact]
     public void Account_messages_round_trip()
